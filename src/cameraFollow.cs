@@ -1,0 +1,2680 @@
+using UnityEngine;
+using System.Collections;
+
+public class cameraFollow : MonoBehaviour
+{
+	//kintamieji...
+	public GameObject resume;
+	public Material rainbow, ugnis;
+	public bool galima;
+	public int nusipirko17;
+	public int nusipirko16;
+	public int nusipirko15;
+	public int nusipirko14;
+	public int nusipirko13;
+	public int nusipirko12;
+	public int nusipirko11;
+	public int nusipirko10;
+	public int nusipirko9;
+	public int nusipirko8;
+	public int nusipirko7;
+	public int nusipirko6;
+	public int nusipirko5;
+	public int nusipirko4;
+	public int nusipirko3;
+	public int nusipirko2;
+	public int nusipirko;
+	bool menu;
+	int menulygis;
+	public Material trailus;
+	public Material trailas;
+	public int issaugotas;
+	public int issaugotas1;
+	int pasirinktas2;
+	int pasirinktas;
+	bool menuijungtas;
+
+	//startas..
+	void Start ()
+	{
+	//loadinu informacija, kuris skinas pasirinktas..
+		PlayerPrefs.GetInt ("pasirinktasis2");
+
+		// Every skin, hat and shop object starts collapsed to scale 0. It is hidden and, through
+		// its zero-size bounds, not clickable until a menu handler scales it up.
+		GameObject skinas1 = GameObject.Find ("skinas1");
+		skinas1.transform.localScale = new Vector3 (0, 0, 0);
+
+		GameObject skinas2 = GameObject.Find ("skinas2");
+		skinas2.transform.localScale = new Vector3 (0, 0, 0);
+
+		GameObject skinas4 = GameObject.Find ("skinas4");
+		skinas4.transform.localScale = new Vector3 (0, 0, 0);
+
+		GameObject skinas5 = GameObject.Find ("skinas5");
+		skinas5.transform.localScale = new Vector3 (0, 0, 0);
+
+		GameObject skinas6 = GameObject.Find ("skinas6");
+		skinas6.transform.localScale = new Vector3 (0, 0, 0);
+
+		GameObject skinas7 = GameObject.Find ("skinas7");
+		skinas7.transform.localScale = new Vector3 (0, 0, 0);
+
+		GameObject skinas8 = GameObject.Find ("skinas8");
+		skinas8.transform.localScale = new Vector3 (0, 0, 0);
+
+		GameObject skinas9 = GameObject.Find ("skinas9");
+		skinas9.transform.localScale = new Vector3 (0, 0, 0);
+		// The shop opens on page 1, trails.
+		menulygis = 1;
+
+		//iskart pradedant paslepiamos visos skinu beles
+		GameObject kepurevisas = GameObject.Find ("kepurevisas");
+
+		GameObject glassesvisas = GameObject.Find ("glassesvisas");
+		GameObject vikingvisas = GameObject.Find ("vikingvisas");
+		GameObject unicormvisas = GameObject.Find ("unicormvisas");
+		GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+
+		GameObject bandita = GameObject.Find ("bandita");
+		bandita.transform.localScale = new Vector3 (0, 0, 0);
+		kepurevisas.transform.localScale = new Vector3 (0, 0, 0);
+		glassesvisas.transform.localScale = new Vector3 (0, 0, 0);
+		vikingvisas.transform.localScale = new Vector3 (0, 0, 0);
+		unicormvisas.transform.localScale = new Vector3 (0, 0, 0);
+		zombissusmegenimvisas.transform.localScale = new Vector3 (0, 0, 0);
+
+
+		GameObject blackeye = GameObject.Find ("blackeye");
+		GameObject zombypirate = GameObject.Find ("zombypirate");
+		GameObject zomby = GameObject.Find ("zomby");
+		zombypirate.transform.localScale = new Vector3 (0, 0, 0);
+		zomby.transform.localScale = new Vector3 (0, 0, 0);
+		blackeye.transform.localScale = new Vector3 (0, 0, 0);
+
+		menu = true;
+		//pagrindinio menu mygtukai
+		GameObject menudesine = GameObject.Find ("menudesine");
+		menudesine.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject menukaire = GameObject.Find ("menukaire");
+		menukaire.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject playeris = GameObject.Find ("Player");
+		GameObject resetdata = GameObject.Find ("resetdata");
+		resetdata.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject restart = GameObject.Find ("restart");
+		restart.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject resume2 = GameObject.Find ("resume2");
+		GameObject credai = GameObject.Find ("credai");
+		credai.guiText.enabled = false;
+		resume2.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject medziokle = GameObject.Find ("Particle System");
+		medziokle.particleSystem.enableEmission = false;
+		GameObject startas = GameObject.Find ("start");
+		startas.animation.Play ("juda");
+		//pradedant paslepiamas zaidejas
+		GameObject atsirado = GameObject.Find ("Player");
+		// The player stays disabled and kinematic (line 230) until palauk runs after start is
+		// pressed.
+		atsirado.GetComponent<Player> ().enabled = false;
+		//paslepiamos kameros, kurios ateityje labai svarbios.
+		GameObject c1 = GameObject.FindGameObjectWithTag ("camera3");
+		GameObject c2 = GameObject.FindGameObjectWithTag ("camera2");
+		// Both game cameras stay off in the menus. The start and resume handlers turn them on;
+		// pause turns them off again.
+		c2.camera.enabled = false;
+		c1.camera.enabled = false;
+		GameObject fonas = GameObject.Find ("fonas");
+		fonas.GetComponent<SpriteRenderer> ().enabled = true;
+		GameObject tekstasx = GameObject.Find ("tekstasx");
+		tekstasx.guiText.enabled = false;
+		GameObject vyksta = GameObject.Find ("vyksta");
+		vyksta.guiText.enabled = false;
+		GameObject diamond = GameObject.Find ("deimantudisplay");
+		diamond.guiText.enabled = false;
+		playeris.GetComponent<TrailRenderer> ().enabled = false;
+		GameObject restartmygtukas = GameObject.Find ("restart");
+		playeris.GetComponent<SpriteRenderer> ().enabled = false;
+		restartmygtukas.GetComponent<SpriteRenderer> ().enabled = false;
+
+		//pagrindinio meniu tekstai
+		GameObject kaina = GameObject.Find ("kaina");
+		GameObject kaina1 = GameObject.Find ("kaina1");
+		GameObject kaina2 = GameObject.Find ("kaina2");
+		GameObject kaina3 = GameObject.Find ("kaina3");
+		GameObject kaina4 = GameObject.Find ("kaina4");
+		GameObject kaina5 = GameObject.Find ("kaina5");
+		GameObject kaina6 = GameObject.Find ("kaina6");
+		GameObject kaina7 = GameObject.Find ("kaina7");
+		GameObject kaina8 = GameObject.Find ("kaina8");
+		GameObject kaina9 = GameObject.Find ("kaina9");
+		GameObject kaina10 = GameObject.Find ("kaina10");
+		GameObject kaina11 = GameObject.Find ("kaina11");
+		GameObject kaina12 = GameObject.Find ("kaina12");
+		GameObject kaina13 = GameObject.Find ("kaina13");
+		GameObject kaina14 = GameObject.Find ("kaina14");
+		GameObject kaina15 = GameObject.Find ("kaina15");
+		GameObject kaina16 = GameObject.Find ("kaina16");
+		kaina.transform.localScale = new Vector3 (0, 0, 0);
+		kaina1.transform.localScale = new Vector3 (0, 0, 0);
+		kaina2.transform.localScale = new Vector3 (0, 0, 0);
+		kaina3.transform.localScale = new Vector3 (0, 0, 0);
+		kaina4.transform.localScale = new Vector3 (0, 0, 0);
+		kaina5.transform.localScale = new Vector3 (0, 0, 0);
+		kaina6.transform.localScale = new Vector3 (0, 0, 0);
+		kaina7.transform.localScale = new Vector3 (0, 0, 0);
+		kaina8.transform.localScale = new Vector3 (0, 0, 0);
+		kaina9.transform.localScale = new Vector3 (0, 0, 0);
+		kaina10.transform.localScale = new Vector3 (0, 0, 0);
+		kaina11.transform.localScale = new Vector3 (0, 0, 0);
+		kaina12.transform.localScale = new Vector3 (0, 0, 0);
+		kaina13.transform.localScale = new Vector3 (0, 0, 0);
+		kaina14.transform.localScale = new Vector3 (0, 0, 0);
+		kaina15.transform.localScale = new Vector3 (0, 0, 0);
+		kaina16.transform.localScale = new Vector3 (0, 0, 0);
+		//pagrindinio meniu mygtukai
+		GameObject exitas = GameObject.Find ("exit");
+		exitas.transform.position = new Vector3 (-10, 0, 0);
+		exitas.transform.localScale = new Vector3 (2f, 2f, 2f);
+		exitas.GetComponent<SpriteRenderer> ().enabled = true;
+
+		GameObject settingsas = GameObject.Find ("settings");
+		settingsas.transform.position = new Vector3 (10, 0, 0);
+		settingsas.transform.localScale = new Vector3 (2f, 2f, 2f);
+		settingsas.GetComponent<SpriteRenderer> ().enabled = true;
+
+		GameObject sound = GameObject.Find ("off");
+		GameObject music = GameObject.Find ("off1");
+		GameObject soundon = GameObject.Find ("on");
+		GameObject musicon = GameObject.Find ("on1");
+		GameObject muzikosobj = GameObject.Find ("music");
+		sound.transform.localScale = new Vector3 (0, 0, 0);
+		music.transform.localScale = new Vector3 (0, 0, 0);
+		soundon.transform.localScale = new Vector3 (0, 0, 0);
+		musicon.transform.localScale = new Vector3 (0, 0, 0);
+		muzikosobj.GetComponent<SpriteRenderer> ().enabled = false;
+		muzikosobj.transform.localScale = new Vector3 (0, 0, 0);
+
+		GameObject soundobj = GameObject.Find ("sound");
+		soundobj.transform.localScale = new Vector3 (0, 0, 0);
+		soundobj.GetComponent<SpriteRenderer> ().enabled = false;
+
+		// true means the game is not paused, so the restart button acts as the pause button.
+		menuijungtas = true;
+		GameObject shopas = GameObject.Find ("shop");
+		
+		//trailu thumbnail skirtas parduotuves meniu
+		GameObject varnele = GameObject.Find ("varnele");
+		GameObject trail = GameObject.Find ("trail");
+		trail.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject trail1 = GameObject.Find ("trail1");
+		GameObject trail2 = GameObject.Find ("trail3");
+		GameObject trail3 = GameObject.Find ("trail4");
+		GameObject trail4 = GameObject.Find ("trail5");
+		GameObject trail5 = GameObject.Find ("trail6");
+		GameObject trail6 = GameObject.Find ("trail7");
+		GameObject trai77 = GameObject.Find ("trail8");
+		GameObject trail8 = GameObject.Find ("trail9");
+		trai77.transform.localScale = new Vector3 (0, 0, 0);
+		trail8.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject credits = GameObject.Find ("credits");
+		// credits uses scale 1.5 on the main menu. The resume2 handler restores this same value.
+		credits.transform.localScale = new Vector3 (1.5f, 1.5f, 1.5f);
+		trail3.transform.localScale = new Vector3 (0, 0, 0);
+		trail1.transform.localScale = new Vector3 (0, 0, 0);
+		trail2.transform.localScale = new Vector3 (0, 0, 0);
+		trail4.transform.localScale = new Vector3 (0, 0, 0);
+		trail5.transform.localScale = new Vector3 (0, 0, 0);
+		trail6.transform.localScale = new Vector3 (0, 0, 0);
+
+		shopas.GetComponent<SpriteRenderer> ().enabled = false;
+		varnele.GetComponent<SpriteRenderer> ().enabled = false;
+		trail.GetComponent<SpriteRenderer> ().enabled = false;
+		trail1.GetComponent<SpriteRenderer> ().enabled = false;
+		trail2.GetComponent<SpriteRenderer> ().enabled = false;
+		trail3.GetComponent<SpriteRenderer> ().enabled = false;
+		playeris.rigidbody2D.isKinematic = true;
+		GameObject atv15 = GameObject.Find ("tutorial");
+		atv15.GetComponent<SpriteRenderer> ().enabled = false;
+		
+	}
+	void Update ()
+	{
+	//muzikos gameobjectai
+		PlayerPrefs.GetInt ("pasirinktasis2");
+		// issaugotas is the music choice and issaugotas1 is the sound choice: 1 means on, 2 means
+		// off. With no saved key both read 0, and then neither branch below runs, so the audio
+		// sources keep whatever state the scene gave them.
+		issaugotas = PlayerPrefs.GetInt ("issaugojo");
+		issaugotas1 = PlayerPrefs.GetInt ("issaugojo1");
+
+		GameObject off1 = GameObject.Find ("off1");
+		GameObject on1 = GameObject.Find ("on1");
+		GameObject off = GameObject.Find ("off");
+		GameObject on = GameObject.Find ("on");
+
+		// Every click runs all of these hit tests in order within one frame. A handler that shows
+		// or hides an object changes what later tests in the same frame can hit.
+		if (Input.GetMouseButtonDown (0)) 
+			{
+				GameObject ikaca = GameObject.Find ("resetdata");
+			
+				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				mouse.z = 0;
+				// A hidden object has localScale 0, which shrinks its renderer bounds to a point.
+				// This is what keeps collapsed buttons, such as resetdata outside settings, from
+				// reacting to clicks.
+				if (ikaca.gameObject.renderer.bounds.Contains (mouse)) 
+					{
+						// Wipes every saved key, including diamonds, purchases, selections and
+						// audio choices, then quits. The next launch therefore starts with every
+						// GetInt returning 0.
+						PlayerPrefs.DeleteAll ();
+						Application.Quit ();
+					}
+			}
+//Atidaro how to play
+		if (Input.GetMouseButtonDown (0)) 
+			{
+				GameObject howtoplaytekst = GameObject.Find ("howtoplay");
+		
+				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				mouse.z = 0;
+				if (howtoplaytekst.gameObject.renderer.bounds.Contains (mouse)) 
+					{
+						howtoplaytekst.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject atv151 = GameObject.Find ("tutorial");
+						atv151.transform.localScale = new Vector3 (3, 3, 0);
+						atv151.GetComponent<SpriteRenderer> ().enabled = true;
+						// The tutorial animation only plays from the main menu, where menu is
+						// true.
+						if (menu) 
+							{
+								atv151.animation.Play ();
+							}
+						GameObject tekstasx = GameObject.Find ("tekstasx");
+						tekstasx.guiText.enabled = false;
+						GameObject vyksta = GameObject.Find ("vyksta");
+						vyksta.guiText.enabled = false;
+						GameObject highscore = GameObject.Find ("highscore");
+						highscore.guiText.enabled = false;
+						GameObject diamond = GameObject.Find ("deimantudisplay");
+						diamond.guiText.enabled = false;
+						GameObject shopas = GameObject.Find ("shop");
+						shopas.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject fiksuotaspostas = GameObject.Find ("table");
+						fiksuotaspostas.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject credits = GameObject.Find ("credits");
+						GameObject startas = GameObject.Find ("start");
+						startas.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject exitas = GameObject.Find ("exit");
+						exitas.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject settingsas = GameObject.Find ("settings");
+						settingsas.transform.localScale = new Vector3 (0, 0, 0);
+						credits.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject resume2 = GameObject.Find ("resume2");
+						atv151.transform.localScale = new Vector3 (3, 3, 0);
+						resume2.GetComponent<SpriteRenderer> ().enabled = true;
+						resume2.transform.localScale = new Vector3 (1, 1, 1);
+						GameObject credai = GameObject.Find ("credai");
+						credai.guiText.enabled = false;
+					}
+			}
+		//Atidaro Creditus
+		if (Input.GetMouseButtonDown (0)) 
+			{ 
+		
+				GameObject creditsmenu = GameObject.Find ("credits");
+		
+				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				mouse.z = 0;
+				if (creditsmenu.gameObject.renderer.bounds.Contains (mouse)) 
+					{
+						GameObject howtoplaytekst = GameObject.Find ("howtoplay");
+						howtoplaytekst.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject startas = GameObject.Find ("start");
+						startas.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject exitas = GameObject.Find ("exit");
+						exitas.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject settingsas = GameObject.Find ("settings");
+						settingsas.transform.localScale = new Vector3 (0, 0, 0);
+                   
+						creditsmenu.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject resume2 = GameObject.Find ("resume2");
+						menu = true;
+						resume2.GetComponent<SpriteRenderer> ().enabled = true;
+						resume2.transform.localScale = new Vector3 (1, 1, 1);
+						GameObject credai = GameObject.Find ("credai");
+						// The credits font grows with the screen. For example, 1920×1080 gives
+						// 1920/64 + 1080/64 = 30 + 16 = 46 (integer division).
+						credai.guiText.fontSize = (Screen.width / 64) + (Screen.height / 64);
+						credai.guiText.enabled = true;
+					}
+			}
+		//iseina po veiksnio paspaudimo..
+		if (Input.GetMouseButtonDown (0)) 
+			{
+	
+				GameObject exit = GameObject.Find ("exit");
+		
+				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				mouse.z = 0;
+				if (exit.gameObject.renderer.bounds.Contains (mouse)) 
+					{
+						Application.Quit ();
+					}
+			}
+
+		if (Input.GetMouseButtonDown (0)) 
+		//paskutinis buttongas..
+			{
+				GameObject startsss = GameObject.Find ("start");
+		
+				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				mouse.z = 0;
+				// Pressing start hides the menu, enables both game cameras and the HUD texts, and
+				// leaves the player itself to be enabled by palauk after 0.3 s.
+				if (startsss.gameObject.renderer.bounds.Contains (mouse)) 
+					{
+						GameObject resetdata = GameObject.Find ("resetdata");
+						resetdata.transform.localScale = new Vector3 (0, 0, 0);
+						//meniu tekstai
+						GameObject tekstas = GameObject.Find ("tekstasx");
+						GameObject likoansk = GameObject.Find ("vyksta");
+						GameObject diamond = GameObject.Find ("deimantudisplay");
+						GameObject atsirado = GameObject.FindGameObjectWithTag ("camera3");
+						GameObject atsirado2 = GameObject.FindGameObjectWithTag ("camera2");
+						GameObject tutorialas = GameObject.Find ("howtoplay");
+						GameObject restart = GameObject.Find ("restart");
+						tutorialas.transform.localScale = new Vector3 (0, 0, 0);
+						//pozicija, kur evengine atidaro menu po play..
+						tutorialas.transform.position = new Vector3 (-15f, 5f, 0);
+
+						restart.transform.localScale = new Vector3 (1, 1, 1);
+
+
+						// menu false stops the resume2 handler from reopening the main menu while
+						// the game runs.
+						menu = false;
+
+						GameObject credai = GameObject.Find ("credai");
+						credai.guiText.enabled = false;
+
+
+
+						GameObject credits = GameObject.Find ("credits");
+						credits.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject resume2 = GameObject.Find ("resume2");
+						resume2.transform.localScale = new Vector3 (0, 0, 0);
+						//menu mygtukai pasku i apatine puse
+						GameObject exitas = GameObject.Find ("exit");
+
+						exitas.transform.position = new Vector3 (15, -5, 0);
+						exitas.transform.rotation = new Quaternion (0, 0, 0, 0);
+						exitas.transform.localScale = new Vector3 (0f, 0f, 0f);
+						exitas.animation.Stop ("juda");
+
+
+						GameObject settingaass = GameObject.Find ("settings");
+						
+						settingaass.transform.localScale = new Vector3 (0, 0, 0);
+						
+						settingaass.transform.rotation = new Quaternion (0, 0, 0, 0);
+						
+						settingaass.transform.position = new Vector3 (15, 0, 0);
+						
+						settingaass.animation.Stop ("juda");
+
+						GameObject particle = GameObject.Find ("Particle System");
+						particle.GetComponent<ParticleSystem> ().Stop ();
+						// Stop followed by enableEmission true clears particles left from the menu
+						// before emission turns back on.
+						particle.GetComponent<ParticleSystem> ().enableEmission = true;
+					//loadina 0.3 sekundes..
+						StartCoroutine (palauk ());
+
+						atsirado2.camera.enabled = true;
+						atsirado.camera.enabled = true;
+						GameObject fonas = GameObject.Find ("fonas");
+						fonas.animation.Play ();
+						//Start zaidimas, logo atejimas, viskas iskart!
+
+						startsss.animation.Play ("startisnyksta");
+
+						tekstas.guiText.enabled = true;
+ 
+						likoansk.guiText.enabled = true;
+						GameObject playerxx = GameObject.Find ("Player");
+		
+						diamond.guiText.enabled = true;
+						GameObject restartix = GameObject.Find ("restart");
+						playerxx.GetComponent<TrailRenderer> ().enabled = true;
+						playerxx.GetComponent<SpriteRenderer> ().enabled = true;
+						restartix.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+			}
+		// Purchase flags are reloaded from PlayerPrefs every frame. A missing key reads as 0,
+		// which means "not bought", so after reset data every item becomes buyable again.
+		nusipirko17 = PlayerPrefs.GetInt ("nusipirkotrail17");
+		nusipirko16 = PlayerPrefs.GetInt ("nusipirkotrail16");
+		nusipirko15 = PlayerPrefs.GetInt ("nusipirkotrail15");
+		nusipirko14 = PlayerPrefs.GetInt ("nusipirkotrail14");
+		nusipirko13 = PlayerPrefs.GetInt ("nusipirkotrail13");
+		nusipirko12 = PlayerPrefs.GetInt ("nusipirkotrail12");
+		nusipirko11 = PlayerPrefs.GetInt ("nusipirkotrail11");
+		nusipirko10 = PlayerPrefs.GetInt ("nusipirkotrail10");
+		nusipirko9 = PlayerPrefs.GetInt ("nusipirkotrail9");
+		nusipirko8 = PlayerPrefs.GetInt ("nusipirkotrail8");
+		nusipirko7 = PlayerPrefs.GetInt ("nusipirkotrail7");
+		nusipirko6 = PlayerPrefs.GetInt ("nusipirkotrail6");
+		nusipirko5 = PlayerPrefs.GetInt ("nusipirkotrail5");
+		// The field names and the keys are crossed here: nusipirko4 reads "nusipirkotrail1",
+		// nusipirko3 reads "nusipirkotrail2", nusipirko2 reads "nusipirkotrail3" and nusipirko
+		// reads "nusipirkotrail4". The purchase blocks below write back under the same crossed
+		// keys, so any rename must move the field and its key together.
+		nusipirko4 = PlayerPrefs.GetInt ("nusipirkotrail1");
+		nusipirko3 = PlayerPrefs.GetInt ("nusipirkotrail2");
+		nusipirko2 = PlayerPrefs.GetInt ("nusipirkotrail3");
+		nusipirko = PlayerPrefs.GetInt ("nusipirkotrail4");
+
+		// The trail renderer is switched off while all of these eleven flags are 0. Only
+		// nusipirko12 to nusipirko17 are left out of the test, so buying any one of the listed
+		// items (the two skins 10 and 11 included) lets the trail show again.
+		if (nusipirko11 == 0 && nusipirko10 == 0 && nusipirko == 0 && nusipirko2 == 0 && nusipirko3 == 0 && nusipirko4 == 0 && nusipirko5 == 0 && nusipirko6 == 0 && nusipirko7 == 0 && nusipirko8 == 0 && nusipirko9 == 0) {
+			GameObject playeris1 = GameObject.Find ("Player");
+			playeris1.GetComponent<TrailRenderer> ().enabled = false;
+		}
+
+		//atsimena, kokius buttonus paspaudus atsimins.. 1 reiskia kad nupirkus ir uztrintus data bus sviesus mygtukas, kad nupirktas, ir 2 atvirksciai
+		if (issaugotas == 1) {
+			on1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+			off1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 120);
+			GameObject muzikaobj = GameObject.Find ("muzika");
+			GameObject dubstepx = GameObject.Find ("dubstep");
+			dubstepx.GetComponent<AudioSource> ().enabled = true;
+
+			muzikaobj.GetComponent<AudioSource> ().enabled = true;
+		}
+		if (issaugotas1 == 2) {
+			on.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 120);
+			off.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+			GameObject playeris = GameObject.Find ("Player");
+			GameObject mazas = GameObject.Find ("vemalai");
+			GameObject grazus = GameObject.Find ("klyksmas");
+			mazas.GetComponent<AudioSource> ().Stop ();
+			mazas.GetComponent<AudioSource> ().enabled = false;
+			grazus.GetComponent<AudioSource> ().Stop ();
+			grazus.GetComponent<AudioSource> ().enabled = false;
+			playeris.GetComponent<AudioSource> ().Stop ();
+			playeris.GetComponent<AudioSource> ().enabled = false;
+		}
+		if (issaugotas1 == 1) {
+			on.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+			off.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 120);
+			GameObject playeris = GameObject.Find ("Player");
+			GameObject mazas = GameObject.Find ("vemalai");
+			GameObject grazus = GameObject.Find ("klyksmas");
+			mazas.GetComponent<AudioSource> ().enabled = true;
+			grazus.GetComponent<AudioSource> ().enabled = true;
+
+			playeris.GetComponent<AudioSource> ().enabled = true;
+		}
+		if (issaugotas == 2) {
+			on1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 120);
+			off1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+			GameObject muzikaobj = GameObject.Find ("muzika");
+			GameObject dubstepx = GameObject.Find ("dubstep");
+			muzikaobj.GetComponent<AudioSource> ().Stop ();
+			dubstepx.GetComponent<AudioSource> ().Stop ();
+			dubstepx.GetComponent<AudioSource> ().enabled = false;
+			muzikaobj.GetComponent<AudioSource> ().enabled = false;
+		}
+
+		//skinu saugojimas ir iskyrimas
+		int nusipirkoskin = PlayerPrefs.GetInt ("nusipirko");
+		//uzkrove kuris skinas nupirktas
+		int pasirinkto = PlayerPrefs.GetInt ("pasirinktasis");
+
+		//zmogeliux skinu visa kodas zemiau, apsakymai vienodais raktazodziais ivirsu..
+		//uzkrove kuris skinas pasirinktas
+
+		if (pasirinkto == 8) {
+			GameObject playeris = GameObject.Find ("Player");
+
+			playeris.GetComponent<TrailRenderer> ().material = ugnis;
+
+		}
+		
+		if (pasirinkto == 6) {
+		
+			GameObject playeris = GameObject.Find ("Player");
+			trailas.color = new Color32 (255, 132, 0, 255);
+			playeris.GetComponent<TrailRenderer> ().material = trailas;
+
+		}
+		
+		if (pasirinkto == 3) {
+		
+			GameObject playeris = GameObject.Find ("Player");
+			trailas.color = new Color (0, 255, 0);
+			playeris.GetComponent<TrailRenderer> ().material = trailas;
+
+		}
+		if (pasirinkto == 4) {
+		
+			GameObject playeris = GameObject.Find ("Player");
+			playeris.GetComponent<TrailRenderer> ().material = rainbow;
+			
+		}
+
+		if (pasirinkto == 2) {
+		
+			GameObject playeris = GameObject.Find ("Player");
+			trailas.color = new Color (0, 0, 255);
+			playeris.GetComponent<TrailRenderer> ().material = trailas;
+			
+		}
+		if (pasirinkto == 1) {
+		
+			GameObject playeris = GameObject.Find ("Player");
+			trailas.color = new Color (255, 0, 0);
+			playeris.GetComponent<TrailRenderer> ().material = trailas;
+			
+		}
+
+
+
+
+		if (Input.GetMouseButtonDown (0)) 
+			{
+				GameObject restart = GameObject.Find ("restart");
+					
+					
+						// Unlike the other click checks, this one converts the mouse with the
+						// Camera on this same object, not with cameras.Convert. This object must
+						// therefore carry a Camera component.
+						Vector3 mouse = camera.ScreenToWorldPoint (Input.mousePosition);
+						mouse.z = 0;
+						// menuijungtas is true while the game runs and false while paused. Because
+						// the pause block sets it to false at its end, the exit, resume and shop
+						// checks below, which require false, already react to the same click in
+						// this frame.
+						if (menuijungtas == true) {
+							if (restart.gameObject.renderer.bounds.Contains (mouse)) {
+							//kai atidaro meniu, istrina visus skinus..
+								GameObject skinas9 = GameObject.Find ("skinas9");
+								skinas9.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject skinas8 = GameObject.Find ("skinas8");
+								skinas8.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject skinas7 = GameObject.Find ("skinas7");
+								skinas7.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject skinas6 = GameObject.Find ("skinas6");
+								skinas6.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject skinas5 = GameObject.Find ("skinas5");
+								skinas5.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject skinas4 = GameObject.Find ("skinas4");
+								skinas4.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject kparty = GameObject.Find ("kparty");
+								kparty.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject start = GameObject.Find ("start");
+								start.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject restartas = GameObject.Find ("blackas");
+								restartas.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject tutorialaswx = GameObject.Find ("howtoplay");
+								tutorialaswx.transform.localScale = new Vector3 (1, 1, 1);
+								GameObject atv15 = GameObject.Find ("tutorial");
+								atv15.GetComponent<SpriteRenderer> ().enabled = false;
+								GameObject autodumas = GameObject.Find ("fonas");
+								autodumas.GetComponent<SpriteRenderer> ().color = new Color32 (142, 142, 142, 160);
+								GameObject settingsas = GameObject.Find ("settings");
+								settingsas.transform.localScale = new Vector3 (1, 1, 1);
+								settingsas.GetComponent<SpriteRenderer> ().enabled = true;
+								GameObject ikikivisas = GameObject.Find ("Player");
+								GameObject ugnis = GameObject.Find ("skinas1");
+								ugnis.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject skinas2 = GameObject.Find ("skinas2");
+								skinas2.transform.localScale = new Vector3 (0, 0, 0);
+
+								ikikivisas.GetComponent<TrailRenderer> ().enabled = false;
+								ikikivisas.GetComponent<SpriteRenderer> ().enabled = false;
+								restart.GetComponent<SpriteRenderer> ().enabled = false;
+								GameObject diamond = GameObject.Find ("deimantudisplay");
+								diamond.guiText.enabled = false;
+								//atidaro parduotuve..
+								GameObject shopas = GameObject.Find ("shop");
+								shopas.transform.localScale = new Vector3 (1, 1, 1);
+								shopas.GetComponent<SpriteRenderer> ().enabled = true;
+								// Every pause spawns a new copy of the resume prefab, and Unity
+								// names the copy with a "(Clone)" suffix. The lookup of
+								// "resume1(Clone)" just below depends on this call coming first in
+								// the same frame.
+								Object.Instantiate (resume);
+
+								//stabdo viska pauzes metu..
+								GameObject fiksuotaspostas = GameObject.Find ("table");
+								// This scale fits the pause table sprite to the view. The resume
+								// handler hides the table by turning off its renderer rather than
+								// its scale.
+								fiksuotaspostas.transform.localScale = new Vector3 (2.67754f, 2.67754f, 1f);
+
+								GameObject tekstas = GameObject.Find ("tekstasx");
+								GameObject likoansk = GameObject.Find ("vyksta");
+								GameObject highscore = GameObject.Find ("highscore");
+								// Found by its clone name, so this needs the instance created a
+								// few lines above. If more than one clone exists, Find returns any
+								// one of them.
+								GameObject pausetext = GameObject.Find ("resume1(Clone)");
+								highscore.guiText.enabled = true;
+								// The resume button is placed 8.4 units below the pause table's
+								// centre, so it follows the table wherever the table sits.
+								pausetext.transform.position = new Vector3 (fiksuotaspostas.transform.position.x, fiksuotaspostas.transform.position.y - 8.4f, 0);
+								likoansk.guiText.fontSize = 20;
+								highscore.guiText.fontSize = 20;
+								tekstas.guiText.fontSize = 20;
+								likoansk.guiText.color = new Vector4 (0, 0, 0, 255);
+								highscore.guiText.color = new Vector4 (0, 0, 0, 255);
+								tekstas.guiText.color = new Vector4 (0, 0, 0, 255);
+								diamond.guiText.fontSize = 12;
+				
+								// During pause the three texts are stacked at -15%, 0 and +15% of
+								// the screen height around the centre. At 1080 px that is -162, 0
+								// and 162 px.
+								likoansk.guiText.pixelOffset = new Vector2 (0, Screen.height * (0));
+								tekstas.guiText.pixelOffset = new Vector2 (0, Screen.height * (-0.15f));
+								highscore.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.15f));
+
+								GameObject atsirado = GameObject.FindGameObjectWithTag ("camera3");
+								GameObject atsirado2 = GameObject.FindGameObjectWithTag ("camera2");
+								atsirado2.camera.enabled = false;
+								atsirado.camera.enabled = false;
+
+								GameObject exitas = GameObject.Find ("exit");
+								exitas.transform.localScale = new Vector3 (1, 1, 1);
+								autodumas.GetComponent<SpriteRenderer> ().enabled = true;
+								GameObject fiksuish = GameObject.Find ("table");
+								fiksuish.GetComponent<SpriteRenderer> ().enabled = true;
+
+								
+								// Setting timeScale to 0 freezes physics and scaled time while the
+								// pause table is shown. The resume button sets it back to 1, and
+								// it is the only place in this class that does.
+								Time.timeScale = 0f;
+								menuijungtas = false;
+
+							}
+						}
+			}
+		// Exit is also checked unconditionally earlier in Update. This second check only matters
+		// for clicks while paused, and both lead to the same quit.
+		if (menuijungtas == false) {
+				if (Input.GetMouseButtonDown (0)) 
+					{
+						GameObject exit = GameObject.Find ("exit");
+				
+						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+						mouse.z = 0;
+						if (exit.gameObject.renderer.bounds.Contains (mouse)) 
+							{
+								Application.Quit ();
+							}
+					}
+		}
+		if (menuijungtas == false) {
+				if (Input.GetMouseButtonDown (0)) 
+					{
+						GameObject resumeas = GameObject.Find ("resume1(Clone)");
+				
+						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+						mouse.z = 0;
+						// pasirinktas2 holds only a skin chosen in this session, since Start never
+						// stores the saved value. It starts at 0, which matches no branch, so on
+						// the first resume no skin is rescaled unless one was picked before.
+						if (resumeas.gameObject.renderer.bounds.Contains (mouse)) {
+							// Value 3 is the zomby skin. It shows none of the skin objects, only
+							// hiding skinas1, skinas2 and skinas9.
+							if (pasirinktas2 == 3) {
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						skinas2.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (0, 0, 0);
+								}
+							if (pasirinktas2 == 1) {
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						skinas2.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (1, 1, 1);
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (0, 0, 0);
+								}
+							if (pasirinktas2 == 2) {
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (0, 0, 0);
+						skinas2.transform.localScale = new Vector3 (1, 1, 1);
+								}
+							if (pasirinktas2 == 4) {
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						skinas2.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas5 = GameObject.Find ("skinas5");
+						skinas5.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas6 = GameObject.Find ("skinas6");
+						skinas6.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas8 = GameObject.Find ("skinas8");
+						skinas8.transform.localScale = new Vector3 (0, 0, 0);
+
+
+						GameObject skinas7 = GameObject.Find ("skinas7");
+						skinas7.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas4 = GameObject.Find ("skinas4");
+						skinas4.transform.localScale = new Vector3 (1, 1, 1);
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (0, 0, 0);
+
+								}
+							if (pasirinktas2 == 5) {
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						skinas2.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas5 = GameObject.Find ("skinas5");
+						skinas5.transform.localScale = new Vector3 (1, 1, 1);
+
+						GameObject skinas6 = GameObject.Find ("skinas6");
+						skinas6.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas8 = GameObject.Find ("skinas8");
+						skinas8.transform.localScale = new Vector3 (0, 0, 0);
+
+
+						GameObject skinas7 = GameObject.Find ("skinas7");
+						skinas7.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas4 = GameObject.Find ("skinas4");
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (0, 0, 0);
+						skinas4.transform.localScale = new Vector3 (0, 0, 0);
+
+
+
+								}
+							if (pasirinktas2 == 6) {
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						skinas2.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas5 = GameObject.Find ("skinas5");
+						skinas5.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas6 = GameObject.Find ("skinas6");
+						skinas6.transform.localScale = new Vector3 (1, 1, 1);
+
+						GameObject skinas8 = GameObject.Find ("skinas8");
+						skinas8.transform.localScale = new Vector3 (0, 0, 0);
+
+
+						GameObject skinas7 = GameObject.Find ("skinas7");
+						skinas7.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas4 = GameObject.Find ("skinas4");
+						skinas4.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (0, 0, 0);
+								}
+
+							if (pasirinktas2 == 7) {
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						skinas2.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas5 = GameObject.Find ("skinas5");
+						skinas5.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas6 = GameObject.Find ("skinas6");
+						skinas6.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas8 = GameObject.Find ("skinas8");
+						skinas8.transform.localScale = new Vector3 (0, 0, 0);
+
+
+						GameObject skinas7 = GameObject.Find ("skinas7");
+						skinas7.transform.localScale = new Vector3 (1, 1, 1);
+
+						GameObject skinas4 = GameObject.Find ("skinas4");
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (0, 0, 0);
+						skinas4.transform.localScale = new Vector3 (0, 0, 0);
+								}
+
+							if (pasirinktas2 == 8) {
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						skinas2.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas5 = GameObject.Find ("skinas5");
+						skinas5.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas6 = GameObject.Find ("skinas6");
+						skinas6.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas8 = GameObject.Find ("skinas8");
+						skinas8.transform.localScale = new Vector3 (1, 1, 1);
+
+
+						GameObject skinas7 = GameObject.Find ("skinas7");
+						skinas7.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas4 = GameObject.Find ("skinas4");
+						skinas4.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (0, 0, 0);
+								}
+
+							if (pasirinktas2 == 9) {
+						GameObject skinas1 = GameObject.Find ("skinas1");
+						skinas1.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas2 = GameObject.Find ("skinas2");
+						skinas2.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas5 = GameObject.Find ("skinas5");
+						skinas5.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas6 = GameObject.Find ("skinas6");
+						skinas6.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas8 = GameObject.Find ("skinas8");
+						skinas8.transform.localScale = new Vector3 (0, 0, 0);
+
+
+						GameObject skinas7 = GameObject.Find ("skinas7");
+						skinas7.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject skinas4 = GameObject.Find ("skinas4");
+						skinas4.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject skinas9 = GameObject.Find ("skinas9");
+						skinas9.transform.localScale = new Vector3 (1, 1, 1);
+								}
+							// Every shop item and arrow is collapsed on resume. Otherwise they
+							// would stay clickable over the running game, because the buy and
+							// select checks below do not test the pause state.
+							GameObject zombypiratex = GameObject.Find ("zombypirate");
+							GameObject blackeyex = GameObject.Find ("blackeye");
+							GameObject zombyx = GameObject.Find ("zomby");
+							GameObject glassesxs = GameObject.Find ("glassesvisas");
+							GameObject kepurxx = GameObject.Find ("unicormvisas");
+							GameObject merginidfi = GameObject.Find ("vikingvisas");
+							GameObject mk5 = GameObject.Find ("zombissusmegenimvisas");
+							GameObject untod = GameObject.Find ("bandita");
+							untod.transform.localScale = new Vector3 (0, 0, 0);
+							mk5.transform.localScale = new Vector3 (0, 0, 0);
+							merginidfi.transform.localScale = new Vector3 (0, 0, 0);
+							kepurxx.transform.localScale = new Vector3 (0, 0, 0);
+							glassesxs.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject kepurevisas2 = GameObject.Find ("kepurevisas");
+					
+							kepurevisas2.transform.localScale = new Vector3 (0, 0, 0);
+							zombyx.transform.localScale = new Vector3 (0, 0, 0);
+					
+							zombypiratex.transform.localScale = new Vector3 (0, 0, 0);
+					
+							blackeyex.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject menudesinex = GameObject.Find ("menudesine");
+							menudesinex.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject menukairex = GameObject.Find ("menukaire");
+							menukairex.transform.localScale = new Vector3 (0, 0, 0);
+
+							GameObject resetdatxcv = GameObject.Find ("resetdata");
+							resetdatxcv.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject atv15 = GameObject.Find ("tutorial");
+							atv15.GetComponent<SpriteRenderer> ().enabled = false;
+							GameObject tutorialas = GameObject.Find ("howtoplay");
+							tutorialas.transform.localScale = new Vector3 (0, 0, 0);
+
+							GameObject autodumas = GameObject.Find ("fonas");
+
+							GameObject resumex = GameObject.Find ("resume2");
+							resumex.transform.localScale = new Vector3 (0, 0, 0);
+							autodumas.animation.Play ();
+							galima = false;
+							//shopo daiktai kurie atejus pasislepia..
+							GameObject exit = GameObject.Find ("exit");
+							exit.transform.localScale = new Vector3 (0, 0, 0);
+
+							GameObject sound = GameObject.Find ("off");
+							menulygis = 1;
+							
+							GameObject kaina16 = GameObject.Find ("kaina16");
+							GameObject kaina15 = GameObject.Find ("kaina15");
+							GameObject kaina14 = GameObject.Find ("kaina14");
+							GameObject kaina13 = GameObject.Find ("kaina13");
+							GameObject kaina12 = GameObject.Find ("kaina12");
+							GameObject kaina11 = GameObject.Find ("kaina11");
+							GameObject kaina10 = GameObject.Find ("kaina10");
+							GameObject kaina9 = GameObject.Find ("kaina9");
+							GameObject kaina8 = GameObject.Find ("kaina8");
+							GameObject kaina7 = GameObject.Find ("kaina7");
+							GameObject kaina4 = GameObject.Find ("kaina4");
+							GameObject kaina5 = GameObject.Find ("kaina5");
+							GameObject kaina6 = GameObject.Find ("kaina6");
+							GameObject kaina1 = GameObject.Find ("kaina1");
+							GameObject kaina2 = GameObject.Find ("kaina2");
+							GameObject kaina3 = GameObject.Find ("kaina3");
+							GameObject kaina = GameObject.Find ("kaina");
+							kaina16.transform.localScale = new Vector3 (0, 0, 0);
+							kaina15.transform.localScale = new Vector3 (0, 0, 0);
+							kaina14.transform.localScale = new Vector3 (0, 0, 0);
+							kaina13.transform.localScale = new Vector3 (0, 0, 0);
+							kaina12.transform.localScale = new Vector3 (0, 0, 0);
+							kaina11.transform.localScale = new Vector3 (0, 0, 0);
+							kaina10.transform.localScale = new Vector3 (0, 0, 0);
+							kaina9.transform.localScale = new Vector3 (0, 0, 0);
+							kaina7.transform.localScale = new Vector3 (0, 0, 0);
+							kaina8.transform.localScale = new Vector3 (0, 0, 0);
+							kaina4.transform.localScale = new Vector3 (0, 0, 0);
+							kaina5.transform.localScale = new Vector3 (0, 0, 0);
+							kaina6.transform.localScale = new Vector3 (0, 0, 0);
+							kaina.transform.localScale = new Vector3 (0, 0, 0);
+							kaina1.transform.localScale = new Vector3 (0, 0, 0);
+							kaina2.transform.localScale = new Vector3 (0, 0, 0);
+							kaina3.transform.localScale = new Vector3 (0, 0, 0);
+
+							GameObject music = GameObject.Find ("off1");
+							GameObject sound2 = GameObject.Find ("on");
+							GameObject music2 = GameObject.Find ("on1");
+							GameObject muzikosobj2 = GameObject.Find ("music");
+							sound.transform.localScale = new Vector3 (0, 0, 0);
+							music.transform.localScale = new Vector3 (0, 0, 0);
+							sound2.transform.localScale = new Vector3 (0, 0, 0);
+							music2.transform.localScale = new Vector3 (0, 0, 0);
+							muzikosobj2.GetComponent<SpriteRenderer> ().enabled = false;
+							muzikosobj2.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject soundobj = GameObject.Find ("sound");
+							soundobj.transform.localScale = new Vector3 (0, 0, 0);
+							soundobj.GetComponent<SpriteRenderer> ().enabled = false;
+					
+							GameObject settingsas = GameObject.Find ("settings");
+							settingsas.GetComponent<SpriteRenderer> ().enabled = false;
+
+							settingsas.transform.localScale = new Vector3 (0, 0, 0);
+							
+							GameObject playerxc = GameObject.Find ("Player");
+							playerxc.GetComponent<SpriteRenderer> ().enabled = true;
+
+							GameObject restartas = GameObject.Find ("restart");
+							restartas.GetComponent<SpriteRenderer> ().enabled = true;
+							GameObject shopas = GameObject.Find ("shop");
+							shopas.transform.localScale = new Vector3 (1, 1, 1);
+					
+							Time.timeScale = 1f;
+							GameObject tekstas = GameObject.Find ("tekstasx");
+							GameObject likoansk = GameObject.Find ("vyksta");
+							GameObject highscore = GameObject.Find ("highscore");
+							GameObject diamondd = GameObject.Find ("deimantudisplay");
+					
+							diamondd.guiText.enabled = true;
+							tekstas.guiText.enabled = true;
+							likoansk.guiText.enabled = true;
+							highscore.guiText.enabled = true;
+							// Font sizes scale with screen height. At 1080 px, 1080/30 = 36 for
+							// diamonds and 1080/20 = 54 for the other texts.
+							diamondd.guiText.fontSize = Screen.height / 30;
+							highscore.guiText.fontSize = Screen.height / 20;
+							likoansk.guiText.fontSize = Screen.height / 20;
+							tekstas.guiText.fontSize = Screen.height / 20;
+							diamondd.guiText.color = new Color32 (255, 255, 255, 255);
+							likoansk.guiText.color = new Vector4 (255, 255, 255, 255);
+							highscore.guiText.color = new Vector4 (255, 255, 255, 255);
+							tekstas.guiText.color = new Vector4 (255, 255, 255, 255);
+							// Offsets are fractions of the screen. At 1920×1080 the diamond text
+							// moves by (768, 108) and the score lines sit at 540, 432 and 324 px.
+							diamondd.guiText.pixelOffset = new Vector2 (Screen.width * 0.4f, Screen.height * 0.1f);
+							highscore.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.5f));
+							likoansk.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.4f));
+							tekstas.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.3f));
+
+							GameObject atsirado = GameObject.FindGameObjectWithTag ("camera3");
+							GameObject atsirado2 = GameObject.FindGameObjectWithTag ("camera2");
+							atsirado2.camera.enabled = true;
+							atsirado.camera.enabled = true;
+					
+							GameObject fiksuotaspostas = GameObject.Find ("table");
+							fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = false;
+							GameObject shopas2 = GameObject.Find ("shop");
+							shopas2.GetComponent<SpriteRenderer> ().enabled = false;
+							menuijungtas = true;
+							shopas2.GetComponent<SpriteRenderer> ().enabled = false;
+							// Destroying the clone on resume keeps at most one "resume1(Clone)"
+							// alive, so the next pause finds the fresh copy by name.
+							Destroy (resumeas);
+
+							GameObject trail7 = GameObject.Find ("trail8");
+							GameObject trail8 = GameObject.Find ("trail9");
+							trail7.transform.localScale = new Vector3 (0, 0, 0);
+							trail8.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trail3 = GameObject.Find ("trail4");
+							trail3.transform.localScale = new Vector3 (0, 0, 0);
+
+							GameObject trail = GameObject.Find ("trail");
+							trail.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trail1 = GameObject.Find ("trail3");
+							trail1.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trai6 = GameObject.Find ("trail1");
+							trai6.transform.localScale = new Vector3 (0, 0, 0);
+
+							GameObject trail4 = GameObject.Find ("trail5");
+							trail4.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trai5 = GameObject.Find ("trail6");
+							trai5.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trai7 = GameObject.Find ("trail7");
+							trai7.transform.localScale = new Vector3 (0, 0, 0);
+
+							GameObject varnelex = GameObject.Find ("varnele");
+							playerxc.GetComponent<TrailRenderer> ().enabled = true;
+							varnelex.GetComponent<SpriteRenderer> ().enabled = false;
+							trail1.GetComponent<SpriteRenderer> ().enabled = false;
+							trai6.GetComponent<SpriteRenderer> ().enabled = false;
+							trail.GetComponent<SpriteRenderer> ().enabled = false;
+							highscore.guiText.enabled = false;
+
+							playerxc.GetComponent<TrailRenderer> ().enabled = true;
+						}
+					}
+			}
+
+		
+//parduotuves tekstai
+
+		if (menuijungtas == false) {
+				if (Input.GetMouseButtonDown (0)) 
+					{
+						GameObject shopo = GameObject.Find ("shop");
+				
+						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+						mouse.z = 0;
+					
+						GameObject kaina16 = GameObject.Find ("kaina16");
+						GameObject kaina15 = GameObject.Find ("kaina15");
+						GameObject kaina14 = GameObject.Find ("kaina14");
+						GameObject kaina13 = GameObject.Find ("kaina13");
+						GameObject kaina12 = GameObject.Find ("kaina12");
+						GameObject kaina11 = GameObject.Find ("kaina11");
+						GameObject kaina10 = GameObject.Find ("kaina10");
+						GameObject kaina9 = GameObject.Find ("kaina9");
+						GameObject kaina8 = GameObject.Find ("kaina8");
+						GameObject kaina7 = GameObject.Find ("kaina7");
+						GameObject kaina4 = GameObject.Find ("kaina4");
+						GameObject kaina5 = GameObject.Find ("kaina5");
+						GameObject kaina6 = GameObject.Find ("kaina6");
+						GameObject kaina1 = GameObject.Find ("kaina1");
+						GameObject kaina2 = GameObject.Find ("kaina2");
+						GameObject kaina3 = GameObject.Find ("kaina3");
+						GameObject kaina = GameObject.Find ("kaina");
+						GameObject t1 = GameObject.Find ("trail");
+						GameObject t2 = GameObject.Find ("trail1");
+						GameObject t3 = GameObject.Find ("trail3");
+						GameObject t4 = GameObject.Find ("trail4");
+						GameObject t5 = GameObject.Find ("trail5");
+						GameObject t6 = GameObject.Find ("trail6");
+						GameObject t7 = GameObject.Find ("trail7");
+						GameObject t8 = GameObject.Find ("trail8");
+						GameObject t9 = GameObject.Find ("trail9");
+						GameObject menudesinex = GameObject.Find ("menudesine");
+						GameObject menukairex = GameObject.Find ("menukaire");
+						//shopo atidarymas, pasirodo trailai desineje
+						if (shopo.gameObject.renderer.bounds.Contains (mouse)) {
+							GameObject varnelex = GameObject.Find ("varnele");
+							varnelex.GetComponent<SpriteRenderer> ().enabled = false;
+							menulygis = 1;
+							menudesinex.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+							menukairex.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							menudesinex.transform.localScale = new Vector3 (0.7f, 0.7f, 1);
+							// The negative x scale mirrors the arrow sprite so the same image
+							// points left.
+							menukairex.transform.localScale = new Vector3 (-0.7f, 0.7f, 1);
+							GameObject tutorialas = GameObject.Find ("howtoplay");
+
+							tutorialas.transform.localScale = new Vector3 (0, 0, 0);
+								
+							GameObject exit = GameObject.Find ("exit");
+							exit.transform.localScale = new Vector3 (0, 0, 0);
+
+							GameObject settingsas = GameObject.Find ("settings");
+							settingsas.GetComponent<SpriteRenderer> ().enabled = false;
+							settingsas.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject diam = GameObject.Find ("deimantudisplay");
+							diam.guiText.color = new Color32 (0, 0, 0, 255);
+							
+							diam.guiText.fontSize = Screen.height / 20;
+
+							
+							diam.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.4f));
+							diam.guiText.enabled = true;
+							
+							shopo.GetComponent<SpriteRenderer> ().enabled = false;
+
+							t8.transform.localScale = new Vector3 (1, 1, 1);
+							t7.transform.localScale = new Vector3 (1, 1, 1);
+							t6.transform.localScale = new Vector3 (1, 1, 1);
+							t5.transform.localScale = new Vector3 (1, 1, 1);
+							t4.transform.localScale = new Vector3 (1, 1, 1);
+							t1.transform.localScale = new Vector3 (1, 1, 1);
+							t3.transform.localScale = new Vector3 (1, 1, 1);
+							t2.transform.localScale = new Vector3 (1, 1, 1);
+							t9.transform.localScale = new Vector3 (1, 1, 1);
+							t4.GetComponent<SpriteRenderer> ().enabled = true;
+							t3.GetComponent<SpriteRenderer> ().enabled = true;
+							t2.GetComponent<SpriteRenderer> ().enabled = true;
+							t1.GetComponent<SpriteRenderer> ().enabled = true;
+							GameObject tekstas = GameObject.Find ("tekstasx");
+							GameObject likoansk = GameObject.Find ("vyksta");
+							GameObject highscore = GameObject.Find ("highscore");
+							GameObject fiksuotaspostas = GameObject.Find ("table");
+
+
+							tekstas.guiText.enabled = false;
+							likoansk.guiText.enabled = false;
+							highscore.guiText.enabled = false;
+												
+							fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = false;
+							// galima marks which shop page accepts purchases: true means trails (5
+							// diamonds each), false means skins (10 diamonds each). Each page
+							// switch flips it.
+							galima = true;
+						}
+						//meniu perkelimas desin,kair
+						if (menulygis == 1) {  
+								if (menudesinex.gameObject.renderer.bounds.Contains (mouse)) {
+									GameObject varnele2 = GameObject.Find ("varnele");
+									varnele2.GetComponent<SpriteRenderer> ().enabled = false;
+									menulygis = 2;
+									GameObject blackey = GameObject.Find ("blackeye");
+									GameObject zomb = GameObject.Find ("zomby");
+									GameObject pyrate = GameObject.Find ("zombypirate");
+									GameObject glasses = GameObject.Find ("glassesvisas");
+									GameObject unicrom = GameObject.Find ("unicormvisas");
+									GameObject viking = GameObject.Find ("vikingvisas");
+									GameObject des = GameObject.Find ("zombissusmegenimvisas");
+									GameObject banditis = GameObject.Find ("bandita");
+									banditis.transform.localScale = new Vector3 (1, 1, 1);
+									des.transform.localScale = new Vector3 (1, 1, 1);
+									viking.transform.localScale = new Vector3 (1, 1, 1);
+									unicrom.transform.localScale = new Vector3 (1, 1, 1);
+									zomb.transform.localScale = new Vector3 (1, 1, 1);
+									GameObject kepurevisas = GameObject.Find ("kepurevisas");
+									kepurevisas.transform.localScale = new Vector3 (1, 1, 1);
+									glasses.transform.localScale = new Vector3 (1, 1, 1);
+									pyrate.transform.localScale = new Vector3 (1, 1, 1);
+									blackey.transform.localScale = new Vector3 (1, 1, 1);
+									// From here on, the skin buy blocks, which need galima false
+									// and menulygis 2, accept clicks.
+									galima = false;
+									
+								}
+						
+						}
+						// This block runs every click while on page 2. It re-hides the trails and
+						// trail prices each time, then checks the left arrow to go back.
+						if (menulygis == 2) {
+						
+							GameObject parduotuve = GameObject.Find ("shoping");
+							shopo.transform.localScale = new Vector3 (0, 0, 0);
+							kaina7.transform.localScale = new Vector3 (0, 0, 0);
+							kaina8.transform.localScale = new Vector3 (0, 0, 0);
+							kaina4.transform.localScale = new Vector3 (0, 0, 0);
+							kaina5.transform.localScale = new Vector3 (0, 0, 0);
+							kaina6.transform.localScale = new Vector3 (0, 0, 0);
+							kaina.transform.localScale = new Vector3 (0, 0, 0);
+							kaina1.transform.localScale = new Vector3 (0, 0, 0);
+							kaina2.transform.localScale = new Vector3 (0, 0, 0);
+							kaina3.transform.localScale = new Vector3 (0, 0, 0);
+							t7.transform.localScale = new Vector3 (0, 0, 0);
+							t8.transform.localScale = new Vector3 (0, 0, 0);
+							t9.transform.localScale = new Vector3 (0, 0, 0);
+							t6.transform.localScale = new Vector3 (0, 0, 0);
+							t5.transform.localScale = new Vector3 (0, 0, 0);
+							t4.transform.localScale = new Vector3 (0, 0, 0);
+							t1.transform.localScale = new Vector3 (0, 0, 0);
+							t3.transform.localScale = new Vector3 (0, 0, 0);
+							t2.transform.localScale = new Vector3 (0, 0, 0);
+							t4.GetComponent<SpriteRenderer> ().enabled = false;
+							t3.GetComponent<SpriteRenderer> ().enabled = false;
+							t2.GetComponent<SpriteRenderer> ().enabled = false;
+							t1.GetComponent<SpriteRenderer> ().enabled = false;
+							GameObject blackey = GameObject.Find ("blackeye");
+							GameObject zomb = GameObject.Find ("zomby");
+							GameObject pyrate = GameObject.Find ("zombypirate");
+							GameObject glasses = GameObject.Find ("glassesvisas");
+		
+							GameObject kepurevisas = GameObject.Find ("kepurevisas");
+							GameObject unicrom = GameObject.Find ("unicormvisas");
+							GameObject viking = GameObject.Find ("vikingvisas");
+							GameObject des = GameObject.Find ("zombissusmegenimvisas");
+							GameObject banditis = GameObject.Find ("bandita");
+							menukairex.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+							menudesinex.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							// Going back re-enables trail buying (galima true) and re-shows the
+							// trail thumbnails hidden a few lines above in this same block.
+							if (menukairex.gameObject.renderer.bounds.Contains (mouse)) {
+									GameObject varnele2 = GameObject.Find ("varnele");
+									varnele2.GetComponent<SpriteRenderer> ().enabled = false;
+									galima = true;
+									menudesinex.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+									menukairex.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+									menulygis = 1;
+							
+								banditis.transform.localScale = new Vector3 (0, 0, 0);
+								des.transform.localScale = new Vector3 (0, 0, 0);
+								glasses.transform.localScale = new Vector3 (0, 0, 0);
+								viking.transform.localScale = new Vector3 (0, 0, 0);
+								kepurevisas.transform.localScale = new Vector3 (0, 0, 0);
+								unicrom.transform.localScale = new Vector3 (0, 0, 0);
+								pyrate.transform.localScale = new Vector3 (0, 0, 0);
+								zomb.transform.localScale = new Vector3 (0, 0, 0);
+								blackey.transform.localScale = new Vector3 (0, 0, 0);
+								kaina10.transform.localScale = new Vector3 (0, 0, 0);
+								kaina9.transform.localScale = new Vector3 (0, 0, 0);
+								kaina11.transform.localScale = new Vector3 (0, 0, 0);
+								kaina12.transform.localScale = new Vector3 (0, 0, 0);
+								kaina13.transform.localScale = new Vector3 (0, 0, 0);
+								kaina14.transform.localScale = new Vector3 (0, 0, 0);
+								kaina15.transform.localScale = new Vector3 (0, 0, 0);
+								kaina16.transform.localScale = new Vector3 (0, 0, 0);
+								t9.transform.localScale = new Vector3 (1, 1, 1);
+								t8.transform.localScale = new Vector3 (1, 1, 1);
+								t7.transform.localScale = new Vector3 (1, 1, 1);
+								t6.transform.localScale = new Vector3 (1, 1, 1);
+								t5.transform.localScale = new Vector3 (1, 1, 1);
+								t4.transform.localScale = new Vector3 (1, 1, 1);
+								t3.transform.localScale = new Vector3 (1, 1, 1);
+								t2.transform.localScale = new Vector3 (1, 1, 1);
+								t1.transform.localScale = new Vector3 (1, 1, 1);
+								t4.GetComponent<SpriteRenderer> ().enabled = true;
+								t3.GetComponent<SpriteRenderer> ().enabled = true;
+								t2.GetComponent<SpriteRenderer> ().enabled = true;
+								t1.GetComponent<SpriteRenderer> ().enabled = true;
+							}
+						}
+						}
+				}
+		// resume2 returns to the main menu only while menu is true, that is, from credits,
+		// tutorial or settings before the game starts.
+		if (menu) {
+				if (Input.GetMouseButtonDown (0)) 
+					{
+						GameObject resume = GameObject.Find ("resume2");
+				
+						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+						mouse.z = 0;
+						if (resume.gameObject.renderer.bounds.Contains (mouse)) {
+					
+								GameObject resetdata = GameObject.Find ("resetdata");
+								resetdata.transform.localScale = new Vector3 (0, 0, 0);
+					
+								GameObject tutorialas = GameObject.Find ("howtoplay");
+								tutorialas.transform.localScale = new Vector3 (1, 1, 1);
+								GameObject atv15 = GameObject.Find ("tutorial");
+								atv15.GetComponent<SpriteRenderer> ().enabled = false;
+								GameObject credits = GameObject.Find ("credits");
+								credits.transform.localScale = new Vector3 (1.5f, 1.5f, 1.5f);
+					
+								resume.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject startasxx = GameObject.Find ("start");
+								// The start button returns at 2.5 and exit and settings at 2,
+								// matching their main menu sizes.
+								startasxx.transform.localScale = new Vector3 (2.5f, 2.5f, 2.5f);
+
+								GameObject exit = GameObject.Find ("exit");
+								exit.transform.localScale = new Vector3 (2, 2, 2);
+							GameObject settingsas = GameObject.Find ("settings");
+							settingsas.transform.localScale = new Vector3 (2, 2, 2);
+							GameObject sound = GameObject.Find ("off");
+							GameObject music = GameObject.Find ("off1");
+							GameObject sound2 = GameObject.Find ("on");
+							GameObject music2 = GameObject.Find ("on1");
+							GameObject muzikosobj2 = GameObject.Find ("music");
+							sound.transform.localScale = new Vector3 (0, 0, 0);
+							sound2.transform.localScale = new Vector3 (0, 0, 0);
+							muzikosobj2.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject credai = GameObject.Find ("credai");
+							music.transform.localScale = new Vector3 (0, 0, 0);
+							music2.transform.localScale = new Vector3 (0, 0, 0);
+							credai.guiText.enabled = false;
+							GameObject soundobj = GameObject.Find ("sound");
+							soundobj.transform.localScale = new Vector3 (0, 0, 0);
+				
+						}
+				}
+		}
+		if (Input.GetMouseButtonDown (0)) 
+		//Peiksluciai
+			{
+				GameObject settingsas = GameObject.Find ("settings");
+		
+				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				mouse.z = 0;
+				// Settings shows resetdata at scale 2, which is the only state in which its
+				// reset-and-quit hit test can be reached.
+				if (settingsas.gameObject.renderer.bounds.Contains (mouse)) {
+						GameObject resetdata = GameObject.Find ("resetdata");
+						resetdata.transform.localScale = new Vector3 (2, 2, 2);
+						GameObject tutorialas = GameObject.Find ("howtoplay");
+						tutorialas.transform.localScale = new Vector3 (0, 0, 0);
+					GameObject atv15 = GameObject.Find ("tutorial");
+					atv15.GetComponent<SpriteRenderer> ().enabled = false;
+						GameObject credai = GameObject.Find ("credai");
+						credai.guiText.enabled = false;
+						GameObject credits = GameObject.Find ("credits");
+						credits.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject resume = GameObject.Find ("resume2");
+						resume.transform.localScale = new Vector3 (1, 1, 1);
+						GameObject startasxx = GameObject.Find ("start");
+						startasxx.transform.localScale = new Vector3 (0, 0, 0);
+
+						GameObject exit = GameObject.Find ("exit");
+						exit.transform.localScale = new Vector3 (0, 0, 0);
+					GameObject sound = GameObject.Find ("off");
+					GameObject music = GameObject.Find ("off1");
+					GameObject sound2 = GameObject.Find ("on");
+					GameObject music2 = GameObject.Find ("on1");
+					GameObject muzikosobj2 = GameObject.Find ("music");
+					sound.transform.localScale = new Vector3 (1, 1, 1);
+					sound2.transform.localScale = new Vector3 (1, 1, 1);
+					muzikosobj2.GetComponent<SpriteRenderer> ().enabled = true;
+					muzikosobj2.transform.localScale = new Vector3 (1, 1, 1);
+				
+					GameObject soundobj = GameObject.Find ("sound");
+					soundobj.transform.localScale = new Vector3 (1, 1, 1);
+					soundobj.GetComponent<SpriteRenderer> ().enabled = true;
+					music.transform.localScale = new Vector3 (1, 1, 1);
+					music2.transform.localScale = new Vector3 (1, 1, 1);
+					GameObject shopas = GameObject.Find ("shop");
+
+						shopas.transform.localScale = new Vector3 (0, 0, 0);
+						settingsas.transform.localScale = new Vector3 (0, 0, 0);
+
+
+						GameObject fiksuotaspostas = GameObject.Find ("table");
+						fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = false;
+						GameObject tekstas = GameObject.Find ("tekstasx");
+						GameObject likoansk = GameObject.Find ("vyksta");
+						GameObject highscore = GameObject.Find ("highscore");
+						tekstas.guiText.enabled = false;
+						likoansk.guiText.enabled = false;
+						highscore.guiText.enabled = false;
+
+				}
+			}
+
+		// The saved audio setting is written at once on each press of the on/off buttons. The
+		// branches near the top of Update apply it on the following frame, so the order of these
+		// two parts may not be swapped to the same frame without checking the colours.
+		if (Input.GetMouseButtonDown (0)) {
+			//muzika ir sound pasidarymas, i pasirinkus.. Saugoti..
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition); 
+			mouse.z = 0;
+			if (on1.gameObject.renderer.bounds.Contains (mouse)) {
+				issaugotas = 1;
+				PlayerPrefs.SetInt ("issaugojo", issaugotas);
+			}
+			if (off1.gameObject.renderer.bounds.Contains (mouse)) {
+				issaugotas = 2;
+
+				PlayerPrefs.SetInt ("issaugojo", issaugotas);
+			}
+
+			if (on.gameObject.renderer.bounds.Contains (mouse)) {
+				issaugotas1 = 1;
+				PlayerPrefs.SetInt ("issaugojo1", issaugotas1);
+			}
+
+			if (off.gameObject.renderer.bounds.Contains (mouse)) {
+				issaugotas1 = 2;
+
+				PlayerPrefs.SetInt ("issaugojo1", issaugotas1);
+			}
+
+		}
+		//tikrina kuris nupirktas buvo paskutinis ir toki paveikslelio rezima palieka
+		if (nusipirko4 == 1 && Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail");
+			GameObject trail3 = GameObject.Find ("trail4");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail5");
+			GameObject trail4 = GameObject.Find ("trail6");
+			GameObject trai6 = GameObject.Find ("trail7");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			//jei mygtukas nupirktas jau paspaudus pasibalinu ant buttono baltas paliekamas..
+			if (trail1.gameObject.renderer.bounds.Contains (mouse)) {
+				pasirinktas = 1;
+				// pasirinktasis stores the chosen trail. The material switch block near the top of
+				// Update reads it every frame, so the trail look follows this value on the next
+				// frame.
+				PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+
+				if (pasirinktas == 1) {
+						GameObject trail3ss = GameObject.Find ("trail3");
+						trailas.color = new Color (255, 0, 0);
+					GameObject trai44 = GameObject.Find ("trail8");
+					GameObject trai43 = GameObject.Find ("trail9");
+					trai44.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trai43.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail3ss.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						// The check mark sits 5 units to the right of the chosen thumbnail; some
+						// later thumbnails use 6. Moving thumbnails in the scene moves the mark
+						// with them.
+						varnele.transform.position = new Vector3 (trail1.transform.position.x + 5, trail1.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+				}
+
+			}
+		}
+		//jei nupirko, ant jo paspaudimo..
+		if (Input.GetMouseButtonDown (0) && nusipirko4 == 0) {
+			GameObject trailasx = GameObject.Find ("trail");
+			//forward baltas
+			trailasx.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+	
+			if (galima == true) {
+				// kaina to kaina8 are the trail price labels, matched to thumbnails trail, trail1
+				// and trail3 through trail9.
+				GameObject kaina5 = GameObject.Find ("kaina");
+				// The price label is shown on any click while the trail page is active and this
+				// trail is not bought, whether or not the thumbnail itself was hit.
+				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject atsiradox = GameObject.Find ("Player");
+		
+				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				//kaina 5 blokai
+				if (trailasx.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+						trailasx.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						// Saved right after each purchase so the spent diamonds survive a quit.
+						// The purchase flag is saved a few lines later under its own key.
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko4 = 1;
+						
+						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail1", nusipirko4);
+						
+					}
+				}
+			}
+		
+		//sekantisbutton
+		if (nusipirko3 == 1 && Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail3 = GameObject.Find ("trail");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail3");
+			GameObject trail4 = GameObject.Find ("trail5");
+			GameObject trai6 = GameObject.Find ("trail6");
+			GameObject trai5 = GameObject.Find ("trail7");
+			GameObject trai7 = GameObject.Find ("trail8");
+			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+
+			
+			if (trail5.gameObject.renderer.bounds.Contains (mouse)) {
+				pasirinktas = 2;
+				PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+				
+				if (pasirinktas == 2) {
+
+						trailas.color = new Color (0, 0, 255);
+					trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trail5.transform.position.x + 5, trail5.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+				}
+				
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko3 == 0) {
+			GameObject trail = GameObject.Find ("trail1");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			
+			if (galima == true) {
+				GameObject kaina5 = GameObject.Find ("kaina1");
+				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject atsiradox = GameObject.Find ("Player");
+				
+				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko3 = 1;
+						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						
+						PlayerPrefs.SetInt ("nusipirkotrail2", nusipirko3);
+					}
+				}
+			}
+		//nebepaaiskinu toki apsakyma arba metoda
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail3");
+			GameObject trail3 = GameObject.Find ("trail5");
+			GameObject trai6 = GameObject.Find ("trail6");
+			GameObject trai5 = GameObject.Find ("trail7");
+			GameObject trai7 = GameObject.Find ("trail8");
+			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko2 == 1) {
+				if (trail2.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas = 3;
+					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+					
+					if (pasirinktas == 3) {
+							GameObject varnele = GameObject.Find ("varnele");
+							trailas.color = new Color (0, 255, 0);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail2.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+							trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							varnele.transform.position = new Vector3 (trail2.transform.position.x + 5, trail2.transform.position.y, 0);
+							varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail = GameObject.Find ("trail3");
+			if (nusipirko2 == 0) {
+				trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+				
+				if (galima == true) {
+					GameObject kaina5 = GameObject.Find ("kaina2");
+					kaina5.transform.localScale = new Vector3 (1, 1, 1);
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko2 = 1;
+						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						
+						PlayerPrefs.SetInt ("nusipirkotrail3", nusipirko2);
+						
+					}
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail3");
+			GameObject trail3 = GameObject.Find ("trail5");
+			GameObject trai6 = GameObject.Find ("trail6");
+			GameObject trai5 = GameObject.Find ("trail7");
+			GameObject trai7 = GameObject.Find ("trail8");
+			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko == 1) {			
+				if (trail1.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas = 4;
+					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+					
+					if (pasirinktas == 4) {
+
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trail1.transform.position.x + 5, trail1.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko == 0) {
+			GameObject trail = GameObject.Find ("trail4");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			
+			if (galima == true) {
+				GameObject kaina5 = GameObject.Find ("kaina3");
+				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject atsiradox = GameObject.Find ("Player");
+				
+				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+					atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+					PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+					nusipirko = 1;
+						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						PlayerPrefs.SetInt ("nusipirkotrail4", nusipirko);
+					}
+				}
+			}
+		//speedo trailo atsiskair
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail3");
+			GameObject trail3 = GameObject.Find ("trail5");
+			GameObject trai6 = GameObject.Find ("trail6");
+			GameObject trail4 = GameObject.Find ("trail7");
+			GameObject trai5 = GameObject.Find ("trail8");
+			GameObject trai7 = GameObject.Find ("trail9"); 
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko5 == 1) {
+				if (trail3.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas = 5;
+					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+					
+					// Value 5 has no branch in the per-frame material block above. The yellow tint
+					// and the material are set here only, at the moment of selection.
+					if (pasirinktas == 5) {
+						
+						GameObject playeris = GameObject.Find ("Player");
+						playeris.GetComponent<TrailRenderer> ().material = trailas;
+							trailas.color = new Color32 (255, 228, 0, 255);
+							playeris.GetComponent<TrailRenderer> ().material = trailas;
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trail3.transform.position.x + 5, trail3.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko5 == 0) {
+			GameObject trail = GameObject.Find ("trail5");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			
+			if (galima == true) {
+				GameObject kaina5 = GameObject.Find ("kaina4");
+				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject atsiradox = GameObject.Find ("Player");
+				
+				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko5 = 1;
+						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail5", nusipirko5);
+					}
+				}
+			}
+		//stabdzio atsiskair
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail3");
+			GameObject trail3 = GameObject.Find ("trail5");
+			GameObject trai6 = GameObject.Find ("trail6");
+			GameObject trai5 = GameObject.Find ("trail7");
+			GameObject trai7 = GameObject.Find ("trail8");
+			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko6 == 1) {
+				if (trai6.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas = 6;
+					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+				
+					if (pasirinktas == 6) {
+					
+						GameObject playeris = GameObject.Find ("Player");
+						playeris.GetComponent<TrailRenderer> ().material = trailas;
+							trailas.color = new Color (255, 132, 0);
+							playeris.GetComponent<TrailRenderer> ().material = trailas;
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trai6.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+							varnele.transform.position = new Vector3 (trai6.transform.position.x + 6, trai6.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko6 == 0) {
+			GameObject trail = GameObject.Find ("trail6");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			
+			if (galima == true) {
+				GameObject kaina5 = GameObject.Find ("kaina5");
+				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject atsiradox = GameObject.Find ("Player");
+				
+				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko6 = 1;
+						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail6", nusipirko6);
+					}
+				}
+			}
+		//dagio
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail3");
+			GameObject trail3 = GameObject.Find ("trail5");
+			GameObject trai6 = GameObject.Find ("trail6");
+			GameObject trai5 = GameObject.Find ("trail7");
+			GameObject trai7 = GameObject.Find ("trail8");
+			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko7 == 1) {
+				if (trai5.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas = 7;
+					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+					
+					// Value 7 is likewise only applied at selection. Nothing reapplies it each
+					// frame, unlike values 1–4, 6 and 8.
+					if (pasirinktas == 7) {
+
+						GameObject playeris = GameObject.Find ("Player");
+						playeris.GetComponent<TrailRenderer> ().material = trailas;
+							trailas.color = new Color32 (255, 84, 166, 255);
+							playeris.GetComponent<TrailRenderer> ().material = trailas;
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trai5.transform.position.x + 6, trai5.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko7 == 0) {
+			GameObject trail = GameObject.Find ("trail7");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			
+			if (galima == true) {
+				GameObject kaina5 = GameObject.Find ("kaina6");
+				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject atsiradox = GameObject.Find ("Player");
+				
+				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko7 = 1;
+						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail7", nusipirko7);
+					}
+				}
+			}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail3");
+			GameObject trail3 = GameObject.Find ("trail5");
+			GameObject trai6 = GameObject.Find ("trail6");
+			GameObject trai5 = GameObject.Find ("trail7");
+			GameObject trai7 = GameObject.Find ("trail8");
+			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko8 == 1) {
+				if (trai7.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas = 8;
+					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+					
+					if (pasirinktas == 8) {
+						
+						GameObject playeris = GameObject.Find ("Player");
+						playeris.GetComponent<TrailRenderer> ().material = ugnis;
+						
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trai7.transform.position.x + 6, trai7.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko8 == 0) {
+			GameObject trail = GameObject.Find ("trail8");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			
+			if (galima == true) {
+				GameObject kaina5 = GameObject.Find ("kaina7");
+				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject atsiradox = GameObject.Find ("Player");
+				
+				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko8 = 1;
+						
+					kaina5.transform.localScale = new Vector3 (0, 0, 0);
+					PlayerPrefs.SetInt ("nusipirkotrail8", nusipirko8);
+						
+					}
+				}
+			}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail5 = GameObject.Find ("trail1");
+			GameObject trail2 = GameObject.Find ("trail3");
+			GameObject trail3 = GameObject.Find ("trail5");
+			GameObject trai6 = GameObject.Find ("trail6");
+			GameObject trai5 = GameObject.Find ("trail7");
+			GameObject trai7 = GameObject.Find ("trail8");
+			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko9 == 1) {
+				if (trai8.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas = 9;
+					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
+					
+					// Value 9 uses the trailus material, also only here at selection.
+					if (pasirinktas == 9) {
+						
+						GameObject playeris = GameObject.Find ("Player");
+						playeris.GetComponent<TrailRenderer> ().material = trailus;
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trai8.transform.position.x + 6, trai8.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko9 == 0) {
+			GameObject trail = GameObject.Find ("trail9");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			
+			if (galima == true) {
+				GameObject kaina5 = GameObject.Find ("kaina8");
+				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject atsiradox = GameObject.Find ("Player");
+				
+				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko9 = 1;
+						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail9", nusipirko9);
+					}
+				}
+			}
+		//skinai
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail5 = GameObject.Find ("bandita");
+			GameObject trail2 = GameObject.Find ("blackeye");
+			GameObject trai6 = GameObject.Find ("zomby");
+			GameObject trai5 = GameObject.Find ("kepurevisas");
+			GameObject trai7 = GameObject.Find ("glassesvisas");
+			GameObject trai8 = GameObject.Find ("vikingvisas");
+			GameObject trai9 = GameObject.Find ("unicormvisas");
+			GameObject n5 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko10 == 1) {
+				if (trail2.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas2 = 1;
+					GameObject ugnis = GameObject.Find ("skinas1");
+					// Selecting this skin collapses skinas1. Showing the chosen skin on the player
+					// is left to the resume handler, which reads pasirinktas2.
+					ugnis.transform.localScale = new Vector3 (0, 0, 0);
+					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+					
+					if (pasirinktas2 == 1) {
+						
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						n5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trail2.transform.position.x + 5, trail2.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko10 == 0) {
+			GameObject trail = GameObject.Find ("blackeye");
+			// kaina9 to kaina16 are the skin price labels, one per skin in the order blackeye,
+			// zombypirate, glassesvisas, kepurevisas, unicormvisas, vikingvisas,
+			// zombissusmegenimvisas and bandita.
+			GameObject trail1 = GameObject.Find ("kaina9");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			// Skins are bought only on page 2 of the shop (galima false and menulygis 2). The
+			// price label is shown there on any click until the item is bought.
+			if (galima == false) {
+				if (menulygis == 2) {
+					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				
+					// The skin price is 10 diamonds. The same check-before-subtract order keeps
+					// the count from going negative.
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko10 = 1;
+						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail10", nusipirko10);
+						
+					}
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail = GameObject.Find ("blackeye");
+			GameObject trail5 = GameObject.Find ("zomby");
+			GameObject trail2 = GameObject.Find ("kepurevisas");
+			GameObject trai6 = GameObject.Find ("glassesvisas");
+			GameObject trai5 = GameObject.Find ("vikingvisas");
+			GameObject trai7 = GameObject.Find ("unicormvisas");
+			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject n9 = GameObject.Find ("bandita");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko11 == 1) {
+				if (trail1.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas2 = 2;
+					GameObject n1 = GameObject.Find ("skinas2");
+					// Collapses skinas2 while in the shop. The resume handler scales it back to 1
+					// when pasirinktas2 is 2.
+					n1.transform.localScale = new Vector3 (0, 0, 0);
+					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+					
+					if (pasirinktas2 == 2) {
+						
+						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trail1.transform.position.x + 5, trail1.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko11 == 0) {
+			GameObject trail = GameObject.Find ("zombypirate");
+			GameObject trail1 = GameObject.Find ("kaina10");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			if (galima == false) {
+				if (menulygis == 2) {
+					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko11 = 1;
+						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail11", nusipirko11);
+						
+					}
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail = GameObject.Find ("zomby");
+			GameObject trail5 = GameObject.Find ("blackeye");
+			GameObject trail2 = GameObject.Find ("kepurevisas");
+			GameObject trai6 = GameObject.Find ("glassesvisas");
+			GameObject trai5 = GameObject.Find ("vikingvisas");
+			GameObject trai7 = GameObject.Find ("unicormvisas");
+			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject n9 = GameObject.Find ("bandita");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			// The zomby skin is selectable without a purchase flag, so it works as the skin that
+			// is always available.
+			if (trail.gameObject.renderer.bounds.Contains (mouse)) {
+				pasirinktas2 = 3;
+				PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+				
+				if (pasirinktas2 == 3) {
+					
+					trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					GameObject varnele = GameObject.Find ("varnele");
+					varnele.transform.position = new Vector3 (trail.transform.position.x + 5, trail.transform.position.y, 0);
+					varnele.GetComponent<SpriteRenderer> ().enabled = true;
+				}
+				
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail = GameObject.Find ("blackeye");
+			GameObject trail5 = GameObject.Find ("zomby");
+			GameObject trail2 = GameObject.Find ("kepurevisas");
+			GameObject trai6 = GameObject.Find ("glassesvisas");
+			GameObject trai5 = GameObject.Find ("vikingvisas");
+			GameObject trai7 = GameObject.Find ("unicormvisas");
+			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject n9 = GameObject.Find ("bandita");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko12 == 1) {
+				if (trai6.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas2 = 4;
+					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+					
+					if (pasirinktas2 == 4) {
+						
+						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trai6.transform.position.x + 5, trai6.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko12 == 0) {
+			GameObject trail = GameObject.Find ("glassesvisas");
+			GameObject trail1 = GameObject.Find ("kaina11");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			if (galima == false) {
+				if (menulygis == 2) {
+					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko12 = 1;
+						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail12", nusipirko12);
+						
+					}
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail = GameObject.Find ("blackeye");
+			GameObject trail5 = GameObject.Find ("zomby");
+			GameObject trail2 = GameObject.Find ("kepurevisas");
+			GameObject trai6 = GameObject.Find ("glassesvisas");
+			GameObject trai5 = GameObject.Find ("vikingvisas");
+			GameObject trai7 = GameObject.Find ("unicormvisas");
+			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject n9 = GameObject.Find ("bandita");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko13 == 1) {
+				if (trail2.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas2 = 5;
+					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+					
+					if (pasirinktas2 == 5) {
+						
+						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trail2.transform.position.x + 5, trail2.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko13 == 0) {
+			GameObject trail = GameObject.Find ("kepurevisas");
+			GameObject trail1 = GameObject.Find ("kaina12");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			if (galima == false) {
+				if (menulygis == 2) {
+					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko13 = 1;
+						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail13", nusipirko13);
+						
+					}
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail = GameObject.Find ("blackeye");
+			GameObject trail5 = GameObject.Find ("zomby");
+			GameObject trail2 = GameObject.Find ("kepurevisas");
+			GameObject trai6 = GameObject.Find ("glassesvisas");
+			GameObject trai5 = GameObject.Find ("vikingvisas");
+			GameObject trai7 = GameObject.Find ("unicormvisas");
+			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject n9 = GameObject.Find ("bandita");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko14 == 1) {
+				if (trai7.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas2 = 6;
+					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+					
+					if (pasirinktas2 == 6) {
+						
+						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trai7.transform.position.x + 5, trai7.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko14 == 0) {
+			GameObject trail = GameObject.Find ("unicormvisas");
+			GameObject trail1 = GameObject.Find ("kaina13");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			if (galima == false) {
+				if (menulygis == 2) {
+					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko14 = 1;
+						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail14", nusipirko14);
+						
+					}
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail = GameObject.Find ("blackeye");
+			GameObject trail5 = GameObject.Find ("zomby");
+			GameObject trail2 = GameObject.Find ("kepurevisas");
+			GameObject trai6 = GameObject.Find ("glassesvisas");
+			GameObject trai5 = GameObject.Find ("vikingvisas");
+			GameObject trai7 = GameObject.Find ("unicormvisas");
+			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject n9 = GameObject.Find ("bandita");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko15 == 1) {
+				if (trai5.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas2 = 7;
+					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+					
+					if (pasirinktas2 == 7) {
+						
+						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trai5.transform.position.x + 5, trai5.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko15 == 0) {
+			GameObject trail = GameObject.Find ("vikingvisas");
+			GameObject trail1 = GameObject.Find ("kaina14");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			if (galima == false) {
+				if (menulygis == 2) {
+					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko15 = 1;
+						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail15", nusipirko15);
+					}
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail = GameObject.Find ("blackeye");
+			GameObject trail5 = GameObject.Find ("zomby");
+			GameObject trail2 = GameObject.Find ("kepurevisas");
+			GameObject trai6 = GameObject.Find ("glassesvisas");
+			GameObject trai5 = GameObject.Find ("vikingvisas");
+			GameObject trai7 = GameObject.Find ("unicormvisas");
+			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject n9 = GameObject.Find ("bandita");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko16 == 1) {
+				if (trai8.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas2 = 8;
+					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+					
+					if (pasirinktas2 == 8) {
+						
+						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trai8.transform.position.x + 5, trai8.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko16 == 0) {
+			GameObject trail = GameObject.Find ("zombissusmegenimvisas");
+			GameObject trail1 = GameObject.Find ("kaina15");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			if (galima == false) {
+				if (menulygis == 2) {
+					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko16 = 1;
+						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail16", nusipirko16);
+					}
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0)) {
+			GameObject trail1 = GameObject.Find ("zombypirate");
+			GameObject trail = GameObject.Find ("blackeye");
+			GameObject trail5 = GameObject.Find ("bandita");
+			GameObject trail2 = GameObject.Find ("zomby");
+			GameObject trai6 = GameObject.Find ("kepurevisas");
+			GameObject trai7 = GameObject.Find ("glassesvisas");
+			GameObject trai8 = GameObject.Find ("vikingvisas");
+			GameObject trai9 = GameObject.Find ("unicormvisas");
+			GameObject trai5 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			mouse.z = 0;
+			
+			if (nusipirko17 == 1) {
+				if (trail5.gameObject.renderer.bounds.Contains (mouse)) {
+					pasirinktas2 = 9;
+					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
+					
+					if (pasirinktas2 == 9) {
+						
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						GameObject varnele = GameObject.Find ("varnele");
+						varnele.transform.position = new Vector3 (trail5.transform.position.x + 5, trail5.transform.position.y, 0);
+						varnele.GetComponent<SpriteRenderer> ().enabled = true;
+					}
+					
+				}
+			}
+		}
+		
+		if (Input.GetMouseButtonDown (0) && nusipirko17 == 0) {
+			GameObject trail = GameObject.Find ("bandita");
+			GameObject trail1 = GameObject.Find ("kaina16");
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			if (galima == false) {
+				if (menulygis == 2) {
+					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					
+					GameObject atsiradox = GameObject.Find ("Player");
+					
+					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						nusipirko17 = 1;
+						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						PlayerPrefs.SetInt ("nusipirkotrail17", nusipirko17);
+						
+					}
+				}
+			}
+		}
+		
+	
+    
+   
+	}
+	
+	/// <summary>
+	/// Turns the player on 0.3 s after start is pressed. Until then the player component stays
+	/// disabled and its rigidbody kinematic, as Start set them, so the player cannot move while the
+	/// start animation plays.
+	/// </summary>
+	IEnumerator palauk()
+	{
+		// WaitForSeconds counts scaled time. The 0.3 s delay therefore only passes while
+		// Time.timeScale is above 0; it is started from the main menu, where time is running.
+		yield return new WaitForSeconds (0.3f);
+		GameObject atsirado = GameObject.Find ("Player");
+		atsirado.GetComponent<Player> ().enabled = true;
+		
+		GameObject startas = GameObject.Find ("start");
+		startas.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject playeris = GameObject.Find ("Player");
+		// Physics is handed to the rigidbody only here. Before this point, gravity and collisions
+		// leave the player untouched.
+		playeris.rigidbody2D.isKinematic = false;
+	}
+	/// <summary>
+	/// Hides the logo sprite 3 seconds after being started, counted in scaled time.
+	/// </summary>
+	IEnumerator load1()
+	{
+		yield return new WaitForSeconds (3);
+		GameObject lanroro = GameObject.Find ("LanroroLogo");
+		lanroro.GetComponent<SpriteRenderer> ().enabled = false;
+	}
+   }
