@@ -38,7 +38,7 @@ public class cameraFollow : MonoBehaviour
 	void Start ()
 	{
 	//loadinu informacija, kuris skinas pasirinktas..
-		PlayerPrefs.GetInt ("pasirinktasis2");
+		pasirinktas2 = PlayerPrefs.GetInt ("pasirinktasis2");
 
 		// Every skin, hat and shop object starts collapsed to scale 0. It is hidden and, through
 		// its zero-size bounds, not clickable until a menu handler scales it up.
@@ -235,7 +235,7 @@ public class cameraFollow : MonoBehaviour
 		playeris.rigidbody2D.isKinematic = true;
 		GameObject atv15 = GameObject.Find ("tutorial");
 		atv15.GetComponent<SpriteRenderer> ().enabled = false;
-		
+		StartCoroutine (load1 ());
 	}
 	void Update ()
 	{
@@ -733,9 +733,9 @@ public class cameraFollow : MonoBehaviour
 						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
 						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
 						mouse.z = 0;
-						// pasirinktas2 holds only a skin chosen in this session, since Start never
-						// stores the saved value. It starts at 0, which matches no branch, so on
-						// the first resume no skin is rescaled unless one was picked before.
+						// pasirinktas2 holds the chosen skin: Start loads the saved value and each
+						// pick in the shop updates it. With none saved it is 0, which matches no
+						// branch, so no skin is rescaled.
 						if (resumeas.gameObject.renderer.bounds.Contains (mouse)) {
 							// Value 3 is the zomby skin. It shows none of the skin objects, only
 							// hiding skinas1, skinas2 and skinas9.

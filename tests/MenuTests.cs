@@ -23,4 +23,13 @@ public class MenuTests : Game
 		Assert.DoesNotContain ("text ", Engine.Show ());
 		Assert.False (Player.enabled);
 	}
+
+	[Fact]
+	public void LogoGoesThreeSecondsAfterTheGameOpens ()
+	{
+		Play.Wait (8.9f);
+		Assert.True (Shown ("LanroroLogo"));
+		Play.Wait (0.2f);
+		Assert.False (Shown ("LanroroLogo"));
+	}
 }
