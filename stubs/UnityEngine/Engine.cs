@@ -75,7 +75,6 @@ namespace UnityEngine
 				Triggers ();
 			}
 			Run (scripts, "Update");
-			time += Time.timeScale / 60.0;
 			foreach (Routine routine in routines.ToArray ()) {
 				if (!routine.done && frame > routine.frame && time >= routine.resumeAt - 1e-6)
 					Step (routine);
@@ -87,6 +86,7 @@ namespace UnityEngine
 			if (pendingLoad != null)
 				Load (pendingLoad.Value);
 			Input.down = false;
+			time += Time.timeScale / 60.0;
 			frame++;
 		}
 
