@@ -40,6 +40,7 @@ public static class Scenes
 		script.radish = Food ("radish", "Untagged", 5, -15);
 		script.chili = Food ("chili", "Untagged", -5, 15);
 		script.deimantas = Food ("diamond", "Untagged", 20, -5);
+		// The skins ride on the player.
 		hud = player.transform;
 		foreach (string skin in new[] { "skinas1", "skinas2", "skinas4", "skinas5", "skinas6", "skinas7", "skinas8", "skinas9" })
 			Sprite (skin, 0, 0, 1, 1).AddComponent<Animation> ();
@@ -101,6 +102,7 @@ public static class Scenes
 			Sprite (trails [i], x, y, 1, 1);
 			Sprite (i == 0 ? "kaina" : "kaina" + i, x + 2, y, 1, 1);
 			Sprite (skins [i], x, y - 2, 1, 1);
+			// kaina9 to kaina16 price the skins in order; zomby is free.
 			if (i != 2)
 				Sprite ("kaina" + (i < 2 ? 9 + i : 8 + i), x + 2, y - 2, 1, 1);
 		}
