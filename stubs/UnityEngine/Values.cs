@@ -7,7 +7,6 @@ namespace UnityEngine
 	{
 		public float x, y;
 		public Vector2 (float x, float y) { this.x = x; this.y = y; }
-		public override string ToString () => $"({x:0.##}, {y:0.##})";
 	}
 
 	public struct Vector3
@@ -49,7 +48,7 @@ namespace UnityEngine
 		public float r, g, b, a;
 		public Color (float r, float g, float b) : this (r, g, b, 1) { }
 		public Color (float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
-		public static Color white => new Color (1, 1, 1, 1);
+		internal static Color white => new Color (1, 1, 1, 1);
 		public override string ToString () => $"RGBA({r:0.##}, {g:0.##}, {b:0.##}, {a:0.##})";
 	}
 
@@ -72,7 +71,7 @@ namespace UnityEngine
 				&& Math.Abs (point.z - center.z) <= size.z / 2;
 		}
 
-		public bool Intersects (Bounds other)
+		internal bool Intersects (Bounds other)
 		{
 			return Math.Abs (other.center.x - center.x) <= (size.x + other.size.x) / 2
 				&& Math.Abs (other.center.y - center.y) <= (size.y + other.size.y) / 2;
