@@ -56,13 +56,13 @@ namespace UnityEngine
 			Input.held = held;
 		}
 
-		/// <summary>One frame of 1/60 s.</summary>
+		/// <summary>One frame of 1/60 s; scaled time advances at its end, as the next frame begins.</summary>
 		public static void Frame ()
 		{
 			Input.down = Input.pressed;
 			Input.pressed = false;
 			List<MonoBehaviour> scripts = new List<MonoBehaviour> ();
-			foreach (GameObject o in objects.ToArray ())
+			foreach (GameObject o in objects)
 				scripts.AddRange (Scripts (o));
 			foreach (MonoBehaviour script in scripts) {
 				if (script.enabled && !script.started) {
