@@ -36,12 +36,7 @@ public static class Play
 	}
 
 	/// <summary>Presses the left button at screen pixel (x, y) for one frame, then releases it.</summary>
-	public static void Click (float x, float y)
-	{
-		Engine.Mouse (x, y, true);
-		Wait (1 / 60f);
-		Engine.Mouse (x, y, false);
-	}
+	public static void Click (float x, float y) => Hold (x, y, 1 / 60f);
 
 	public static void Hold (float x, float y, float seconds)
 	{
