@@ -64,7 +64,9 @@ public static class Scenes
 		GameObject.Find ("credai").guiText.text = "Credits";
 		foreach (string sound in new[] { "dubstep", "klyksmas", "muzika", "vemalai" })
 			new GameObject (sound).AddComponent<AudioSource> ();
-		GameObject.Find ("muzika").GetComponent<AudioSource> ().Play ();
+		AudioSource muzika = GameObject.Find ("muzika").GetComponent<AudioSource> ();
+		muzika.playOnAwake = true;
+		muzika.Play ();
 		new GameObject ("Particle System").AddComponent<ParticleSystem> ();
 
 		// HUD and menu sprites ride on the main camera, at world z 0 like the clicks.

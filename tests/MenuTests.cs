@@ -98,6 +98,7 @@ public class MenuTests : Game
 		Play.Wait (frame);
 		Assert.Equal (1, PlayerPrefs.GetInt ("issaugojo1"));
 		AssertSounds (true);
+		Assert.True (GameObject.Find ("muzika").GetComponent<AudioSource> ().isPlaying);
 	}
 
 	[Fact]

@@ -60,6 +60,19 @@ namespace UnityEngine
 	public class AudioSource : Behaviour
 	{
 		public bool isPlaying { get; private set; }
+		public bool playOnAwake { get; set; }
+
+		// A source marked to play on awake starts playing when it is switched from off to on.
+		public override bool enabled
+		{
+			get => base.enabled;
+			set {
+				bool was = base.enabled;
+				base.enabled = value;
+				if (value && !was && playOnAwake)
+					Play ();
+			}
+		}
 
 		public void Play ()
 		{
