@@ -214,10 +214,7 @@ namespace UnityEngine
 				if (sound != null)
 					screen.AppendLine ($"sound {o.name} {(sound.enabled ? "on" : "off")}{(sound.isPlaying ? ", playing" : "")}");
 			}
-			List<string> saved = new List<string> ();
-			foreach (KeyValuePair<string, int> pair in PlayerPrefs.Saved)
-				saved.Add (pair.Key + "=" + pair.Value);
-			screen.AppendLine ("saved: " + string.Join (" ", saved));
+			screen.AppendLine ("saved: " + string.Join (" ", PlayerPrefs.Lines ()));
 			return screen.ToString ();
 		}
 	}

@@ -36,7 +36,7 @@ namespace UnityEngine
 		const string path = "PlayerPrefs.txt";
 		static SortedDictionary<string, int> saved;
 
-		internal static SortedDictionary<string, int> Saved {
+		static SortedDictionary<string, int> Saved {
 			get {
 				if (saved == null) {
 					saved = new SortedDictionary<string, int> ();
@@ -68,12 +68,15 @@ namespace UnityEngine
 			Write ();
 		}
 
-		static void Write ()
+		static void Write () => File.WriteAllLines (path, Lines ());
+
+		/// <summary>The saved values as key=value, in key order.</summary>
+		internal static List<string> Lines ()
 		{
 			List<string> lines = new List<string> ();
-			foreach (KeyValuePair<string, int> pair in saved)
+			foreach (KeyValuePair<string, int> pair in Saved)
 				lines.Add (pair.Key + "=" + pair.Value);
-			File.WriteAllLines (path, lines);
+			return lines;
 		}
 	}
 
