@@ -586,6 +586,20 @@ public class cameraFollow : MonoBehaviour
 			playeris.GetComponent<TrailRenderer> ().material = trailas;
 			
 		}
+		if (pasirinkto == 5) {
+			GameObject playeris = GameObject.Find ("Player");
+			trailas.color = new Color32 (255, 228, 0, 255);
+			playeris.GetComponent<TrailRenderer> ().material = trailas;
+		}
+		if (pasirinkto == 7) {
+			GameObject playeris = GameObject.Find ("Player");
+			trailas.color = new Color32 (255, 84, 166, 255);
+			playeris.GetComponent<TrailRenderer> ().material = trailas;
+		}
+		if (pasirinkto == 9) {
+			GameObject playeris = GameObject.Find ("Player");
+			playeris.GetComponent<TrailRenderer> ().material = trailus;
+		}
 
 
 
@@ -1749,8 +1763,7 @@ public class cameraFollow : MonoBehaviour
 					pasirinktas = 5;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
-					// Value 5 has no branch in the per-frame material block above. The yellow tint
-					// and the material are set here only, at the moment of selection.
+					// Value 5 is the yellow tint; the per-frame material block reapplies it.
 					if (pasirinktas == 5) {
 						
 						GameObject playeris = GameObject.Find ("Player");
@@ -1883,8 +1896,7 @@ public class cameraFollow : MonoBehaviour
 					pasirinktas = 7;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
-					// Value 7 is likewise only applied at selection. Nothing reapplies it each
-					// frame, unlike values 1–4, 6 and 8.
+					// Value 7 is the pink tint; the per-frame material block reapplies it.
 					if (pasirinktas == 7) {
 
 						GameObject playeris = GameObject.Find ("Player");
@@ -2022,7 +2034,7 @@ public class cameraFollow : MonoBehaviour
 					pasirinktas = 9;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
-					// Value 9 uses the trailus material, also only here at selection.
+					// Value 9 uses the trailus material; the per-frame material block reapplies it.
 					if (pasirinktas == 9) {
 						
 						GameObject playeris = GameObject.Find ("Player");

@@ -18,6 +18,12 @@ public class ShopTests : Game
 		Assert.Equal (new Color (255, 0, 0), material.color);
 		Assert.True (Shown ("varnele"));
 		Assert.Equal (Position ("trail").x + 5, Position ("varnele").x, 3);
+		foreach ((int chosen, string saved) in new[] { (5, "trailas"), (7, "trailas"), (9, "trailus") }) {
+			PlayerPrefs.SetInt ("pasirinktasis", chosen);
+			Scenes.Start ();
+			StartPlaying ();
+			Assert.Equal (saved, GameObject.Find ("Player").GetComponent<TrailRenderer> ().material?.name);
+		}
 	}
 
 	[Fact]
