@@ -19,6 +19,7 @@ bool nuima;
 
 bool enemy3spawn;
 bool galimaspawn;
+IEnumerator spawnas;
 bool mires;
 public int taskai;
 
@@ -163,7 +164,7 @@ private float speed = 20.0f;
 		// Each flag is cleared when its spawn coroutine starts and set again when it finishes,
 		// giving repeating spawns every 1, 25 and 10 seconds.
 		if (galimaspawn){
-				StartCoroutine(wait2());
+				StartCoroutine(spawnas=wait2());
 				galimaspawn=false;
 		}
 
@@ -201,7 +202,7 @@ private float speed = 20.0f;
 		pukemm.animation.Play();
 
 		animation.Play("mirsta");
-		StopCoroutine(wait2());
+		StopCoroutine(spawnas);
 		
 		GameObject resetuotibutton=GameObject.Find("restart");
 		resetuotibutton.GetComponent<SpriteRenderer>().enabled=false;
