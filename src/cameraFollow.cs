@@ -415,7 +415,7 @@ public class cameraFollow : MonoBehaviour
 						GameObject exitas = GameObject.Find ("exit");
 
 						exitas.transform.position = new Vector3 (15, -5, 0);
-						exitas.transform.rotation = new Quaternion (0, 0, 0, 0);
+						exitas.transform.rotation = Quaternion.identity;
 						exitas.transform.localScale = new Vector3 (0f, 0f, 0f);
 						exitas.animation.Stop ("juda");
 
@@ -424,7 +424,7 @@ public class cameraFollow : MonoBehaviour
 						
 						settingaass.transform.localScale = new Vector3 (0, 0, 0);
 						
-						settingaass.transform.rotation = new Quaternion (0, 0, 0, 0);
+						settingaass.transform.rotation = Quaternion.identity;
 						
 						settingaass.transform.position = new Vector3 (15, 0, 0);
 						

@@ -140,7 +140,7 @@ namespace UnityEngine
 		public Transform parent { get; set; }
 		public Vector3 localPosition { get; set; }
 		public Vector3 localScale { get; set; } = new Vector3 (1, 1, 1);
-		public Quaternion rotation { get; set; } = new Quaternion (0, 0, 0, 1);
+		public Quaternion rotation { get; set; } = Quaternion.identity;
 
 		public Vector3 position {
 			get => parent == null ? localPosition : parent.position + localPosition;
