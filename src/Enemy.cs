@@ -115,9 +115,8 @@ public class Enemy : MonoBehaviour {
 			GameObject pukemm=GameObject.Find ("puke");
 			dubstep.gameObject.GetComponent<AudioSource>().Play();
 			pukemm.GetComponent<SpriteRenderer>().enabled=false;	
-			GameObject kparty2=GameObject.Find ("kparty");
-			kparty2.GetComponent<SpriteRenderer>().enabled=true;
-			kparty2.animation.Play();
+			kparty.GetComponent<SpriteRenderer>().enabled=true;
+			kparty.animation.Play();
 			GameObject camera=GameObject.FindGameObjectWithTag("MainCamera");
 			GameObject camera4=GameObject.FindGameObjectWithTag("camera4");
 			GameObject ketchupsplash=GameObject.Find ("ketchupsplash");

@@ -112,10 +112,9 @@ public class cameraFollow : MonoBehaviour
 		GameObject startas = GameObject.Find ("start");
 		startas.animation.Play ("juda");
 		//pradedant paslepiamas zaidejas
-		GameObject atsirado = GameObject.Find ("Player");
 		// The player stays disabled and kinematic (line 230) until palauk runs after start is
 		// pressed.
-		atsirado.GetComponent<Player> ().enabled = false;
+		playeris.GetComponent<Player> ().enabled = false;
 		//paslepiamos kameros, kurios ateityje labai svarbios.
 		GameObject c1 = GameObject.FindGameObjectWithTag ("camera3");
 		GameObject c2 = GameObject.FindGameObjectWithTag ("camera2");
@@ -132,9 +131,8 @@ public class cameraFollow : MonoBehaviour
 		GameObject diamond = GameObject.Find ("deimantudisplay");
 		diamond.guiText.enabled = false;
 		playeris.GetComponent<TrailRenderer> ().enabled = false;
-		GameObject restartmygtukas = GameObject.Find ("restart");
 		playeris.GetComponent<SpriteRenderer> ().enabled = false;
-		restartmygtukas.GetComponent<SpriteRenderer> ().enabled = false;
+		restart.GetComponent<SpriteRenderer> ().enabled = false;
 
 		//pagrindinio meniu tekstai
 		GameObject kaina = GameObject.Find ("kaina");
@@ -452,10 +450,9 @@ public class cameraFollow : MonoBehaviour
 						GameObject playerxx = GameObject.Find ("Player");
 		
 						diamond.guiText.enabled = true;
-						GameObject restartix = GameObject.Find ("restart");
 						playerxx.GetComponent<TrailRenderer> ().enabled = true;
 						playerxx.GetComponent<SpriteRenderer> ().enabled = true;
-						restartix.GetComponent<SpriteRenderer> ().enabled = true;
+						restart.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 			}
 		// Purchase flags are reloaded from PlayerPrefs every frame. A missing key reads as 0,
@@ -710,8 +707,7 @@ public class cameraFollow : MonoBehaviour
 								GameObject exitas = GameObject.Find ("exit");
 								exitas.transform.localScale = new Vector3 (1, 1, 1);
 								autodumas.GetComponent<SpriteRenderer> ().enabled = true;
-								GameObject fiksuish = GameObject.Find ("table");
-								fiksuish.GetComponent<SpriteRenderer> ().enabled = true;
+								fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = true;
 
 								
 								// Setting timeScale to 0 freezes physics and scaled time while the
@@ -977,7 +973,6 @@ public class cameraFollow : MonoBehaviour
 							GameObject exit = GameObject.Find ("exit");
 							exit.transform.localScale = new Vector3 (0, 0, 0);
 
-							GameObject sound = GameObject.Find ("off");
 							menulygis = 1;
 							
 							GameObject kaina16 = GameObject.Find ("kaina16");
@@ -1015,14 +1010,11 @@ public class cameraFollow : MonoBehaviour
 							kaina2.transform.localScale = new Vector3 (0, 0, 0);
 							kaina3.transform.localScale = new Vector3 (0, 0, 0);
 
-							GameObject music = GameObject.Find ("off1");
-							GameObject sound2 = GameObject.Find ("on");
-							GameObject music2 = GameObject.Find ("on1");
 							GameObject muzikosobj2 = GameObject.Find ("music");
-							sound.transform.localScale = new Vector3 (0, 0, 0);
-							music.transform.localScale = new Vector3 (0, 0, 0);
-							sound2.transform.localScale = new Vector3 (0, 0, 0);
-							music2.transform.localScale = new Vector3 (0, 0, 0);
+							off.transform.localScale = new Vector3 (0, 0, 0);
+							off1.transform.localScale = new Vector3 (0, 0, 0);
+							on.transform.localScale = new Vector3 (0, 0, 0);
+							on1.transform.localScale = new Vector3 (0, 0, 0);
 							muzikosobj2.GetComponent<SpriteRenderer> ().enabled = false;
 							muzikosobj2.transform.localScale = new Vector3 (0, 0, 0);
 							GameObject soundobj = GameObject.Find ("sound");
@@ -1076,10 +1068,9 @@ public class cameraFollow : MonoBehaviour
 					
 							GameObject fiksuotaspostas = GameObject.Find ("table");
 							fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = false;
-							GameObject shopas2 = GameObject.Find ("shop");
-							shopas2.GetComponent<SpriteRenderer> ().enabled = false;
+							shopas.GetComponent<SpriteRenderer> ().enabled = false;
 							menuijungtas = true;
-							shopas2.GetComponent<SpriteRenderer> ().enabled = false;
+							shopas.GetComponent<SpriteRenderer> ().enabled = false;
 							// Destroying the clone on resume keeps at most one "resume1(Clone)"
 							// alive, so the next pause finds the fresh copy by name.
 							Destroy (resumeas);
@@ -1366,17 +1357,13 @@ public class cameraFollow : MonoBehaviour
 								exit.transform.localScale = new Vector3 (2, 2, 2);
 							GameObject settingsas = GameObject.Find ("settings");
 							settingsas.transform.localScale = new Vector3 (2, 2, 2);
-							GameObject sound = GameObject.Find ("off");
-							GameObject music = GameObject.Find ("off1");
-							GameObject sound2 = GameObject.Find ("on");
-							GameObject music2 = GameObject.Find ("on1");
 							GameObject muzikosobj2 = GameObject.Find ("music");
-							sound.transform.localScale = new Vector3 (0, 0, 0);
-							sound2.transform.localScale = new Vector3 (0, 0, 0);
+							off.transform.localScale = new Vector3 (0, 0, 0);
+							on.transform.localScale = new Vector3 (0, 0, 0);
 							muzikosobj2.transform.localScale = new Vector3 (0, 0, 0);
 							GameObject credai = GameObject.Find ("credai");
-							music.transform.localScale = new Vector3 (0, 0, 0);
-							music2.transform.localScale = new Vector3 (0, 0, 0);
+							off1.transform.localScale = new Vector3 (0, 0, 0);
+							on1.transform.localScale = new Vector3 (0, 0, 0);
 							credai.guiText.enabled = false;
 							GameObject soundobj = GameObject.Find ("sound");
 							soundobj.transform.localScale = new Vector3 (0, 0, 0);
@@ -1413,21 +1400,17 @@ public class cameraFollow : MonoBehaviour
 
 						GameObject exit = GameObject.Find ("exit");
 						exit.transform.localScale = new Vector3 (0, 0, 0);
-					GameObject sound = GameObject.Find ("off");
-					GameObject music = GameObject.Find ("off1");
-					GameObject sound2 = GameObject.Find ("on");
-					GameObject music2 = GameObject.Find ("on1");
 					GameObject muzikosobj2 = GameObject.Find ("music");
-					sound.transform.localScale = new Vector3 (1, 1, 1);
-					sound2.transform.localScale = new Vector3 (1, 1, 1);
+					off.transform.localScale = new Vector3 (1, 1, 1);
+					on.transform.localScale = new Vector3 (1, 1, 1);
 					muzikosobj2.GetComponent<SpriteRenderer> ().enabled = true;
 					muzikosobj2.transform.localScale = new Vector3 (1, 1, 1);
 				
 					GameObject soundobj = GameObject.Find ("sound");
 					soundobj.transform.localScale = new Vector3 (1, 1, 1);
 					soundobj.GetComponent<SpriteRenderer> ().enabled = true;
-					music.transform.localScale = new Vector3 (1, 1, 1);
-					music2.transform.localScale = new Vector3 (1, 1, 1);
+					off1.transform.localScale = new Vector3 (1, 1, 1);
+					on1.transform.localScale = new Vector3 (1, 1, 1);
 					GameObject shopas = GameObject.Find ("shop");
 
 						shopas.transform.localScale = new Vector3 (0, 0, 0);
@@ -2675,10 +2658,9 @@ public class cameraFollow : MonoBehaviour
 		
 		GameObject startas = GameObject.Find ("start");
 		startas.transform.localScale = new Vector3 (0, 0, 0);
-		GameObject playeris = GameObject.Find ("Player");
 		// Physics is handed to the rigidbody only here. Before this point, gravity and collisions
 		// leave the player untouched.
-		playeris.rigidbody2D.isKinematic = false;
+		atsirado.rigidbody2D.isKinematic = false;
 	}
 	/// <summary>
 	/// Hides the logo sprite 3 seconds after being started, counted in scaled time.
