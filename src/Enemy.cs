@@ -40,17 +40,17 @@ public class Enemy : MonoBehaviour {
 		// Vegetables stop the camera animation and the ketchup effects and show the puke overlay;
 		// the health penalty comes from the scale branches further down.
 		if (gameObject.name=="carrot(Clone)"||gameObject.name=="radish(Clone)"){
-			GameObject opa=GameObject.FindGameObjectWithTag("MainCamera");
-			opa.animation.enabled=false;	
+			GameObject kameraras=GameObject.FindGameObjectWithTag("MainCamera");
+			kameraras.animation.enabled=false;	
 			GameObject kparty=GameObject.Find ("kparty");
 			kparty.GetComponent<SpriteRenderer>().enabled=false;
 			GameObject camera4=GameObject.FindGameObjectWithTag("camera4");
 			camera4.camera.enabled=false;	
 			GameObject ketchupsplash=GameObject.Find ("ketchupsplash");
 			ketchupsplash.GetComponent<SpriteRenderer>().enabled=false;
-			GameObject pukemm=GameObject.Find ("puke");
-			pukemm.GetComponent<SpriteRenderer>().enabled=true;
-			pukemm.animation.Play();
+			GameObject puke=GameObject.Find ("puke");
+			puke.GetComponent<SpriteRenderer>().enabled=true;
+			puke.animation.Play();
 			camera4.camera.enabled=true;
 			GameObject vemalai=GameObject.Find("vemalai");
 			vemalai.GetComponent<AudioSource>().Play();
@@ -67,20 +67,20 @@ public class Enemy : MonoBehaviour {
 		}
 		if (gameObject.name=="chili(Clone)"){
 		
-			GameObject pukemm=GameObject.Find ("puke");
-			pukemm.GetComponent<SpriteRenderer>().enabled=false;
+			GameObject puke=GameObject.Find ("puke");
+			puke.GetComponent<SpriteRenderer>().enabled=false;
 			GameObject kparty=GameObject.Find ("kparty");
 			kparty.GetComponent<SpriteRenderer>().enabled=false;
 
-			GameObject kelioasas=GameObject.Find("klyksmas");
-			kelioasas.gameObject.GetComponent<AudioSource>().Play();
-			GameObject camera=GameObject.FindGameObjectWithTag("MainCamera");
+			GameObject klyksmas=GameObject.Find("klyksmas");
+			klyksmas.gameObject.GetComponent<AudioSource>().Play();
+			GameObject kameraras=GameObject.FindGameObjectWithTag("MainCamera");
 				GameObject camera4=GameObject.FindGameObjectWithTag("camera4");
 				GameObject ketchupsplash=GameObject.Find ("ketchupsplash");
 				ketchupsplash.GetComponent<SpriteRenderer>().enabled=true;
 				ketchupsplash.animation.Play();
 				camera4.camera.enabled=true;	
-				camera.animation.enabled=true;
+				kameraras.animation.enabled=true;
 				GameObject player=GameObject.Find ("Player");
 				player.animation.Play();
 				GameObject skinas1=GameObject.Find ("skinas1");
@@ -112,19 +112,19 @@ public class Enemy : MonoBehaviour {
 			GameObject dubstep=GameObject.Find("dubstep");
 			dubstep.gameObject.GetComponent<AudioSource>().Play();
 
-			GameObject pukemm=GameObject.Find ("puke");
+			GameObject puke=GameObject.Find ("puke");
 			dubstep.gameObject.GetComponent<AudioSource>().Play();
-			pukemm.GetComponent<SpriteRenderer>().enabled=false;	
+			puke.GetComponent<SpriteRenderer>().enabled=false;	
 			kparty.GetComponent<SpriteRenderer>().enabled=true;
 			kparty.animation.Play();
-			GameObject camera=GameObject.FindGameObjectWithTag("MainCamera");
+			GameObject kameraras=GameObject.FindGameObjectWithTag("MainCamera");
 			GameObject camera4=GameObject.FindGameObjectWithTag("camera4");
 			GameObject ketchupsplash=GameObject.Find ("ketchupsplash");
 			ketchupsplash.GetComponent<SpriteRenderer>().enabled=true;
 			ketchupsplash.animation.Play();
 			camera4.camera.enabled=true;	
-			camera.animation.enabled=true;
-			camera.animation.Play();
+			kameraras.animation.enabled=true;
+			kameraras.animation.Play();
 			GameObject player=GameObject.Find ("Player");
 			player.GetComponent<Player>().health=player.GetComponent<Player>().health+20;
 			player.GetComponent<Player>().kills=player.GetComponent<Player>().kills+1;

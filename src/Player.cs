@@ -67,8 +67,8 @@ private float speed = 20.0f;
 
 		GameObject kparty=GameObject.Find ("kparty");
 		kparty.animation.Stop();
-		GameObject camera=GameObject.FindGameObjectWithTag("camera4");
-		camera.camera.enabled=false;	
+		GameObject camera4=GameObject.FindGameObjectWithTag("camera4");
+		camera4.camera.enabled=false;	
 		GameObject kameraras=GameObject.FindGameObjectWithTag("MainCamera");
 		kameraras.animation.Stop();
 
@@ -106,13 +106,13 @@ private float speed = 20.0f;
     	}	
 		
 		
-		GameObject table=GameObject.Find("tekstasx");
+		GameObject kiekiaistas=GameObject.Find("tekstasx");
 		GameObject highscore=GameObject.Find("highscore");
 		GameObject vyksta=GameObject.Find("vyksta");
 		GameObject deimantuturi=GameObject.Find("deimantudisplay");
 
 		deimantuturi.guiText.text="Coins: "+deimantai;
-        table.guiText.text="Eaten: " +kills;
+        kiekiaistas.guiText.text="Eaten: " +kills;
 		vyksta.guiText.text="Score: " +taskai;
 		highscore.guiText.text="High Score: "+ PlayerPrefs.GetInt ("Best");
 
@@ -190,16 +190,16 @@ private float speed = 20.0f;
 			deimantuturi.guiText.fontSize=Screen.height/30;
 			highscore.guiText.fontSize=Screen.height/20;
 			vyksta.guiText.fontSize=Screen.height/20;
-			table.guiText.fontSize=Screen.height/20;
+			kiekiaistas.guiText.fontSize=Screen.height/20;
 
 			deimantuturi.guiText.pixelOffset=new Vector2(0,Screen.height*-0.4f);
 			highscore.guiText.pixelOffset=new Vector2(0,Screen.height*0.4f);
 			vyksta.guiText.pixelOffset=new Vector2(0,Screen.height*0.3f);
-			table.guiText. pixelOffset=new Vector2(0,Screen.height*0.2f);
+			kiekiaistas.guiText. pixelOffset=new Vector2(0,Screen.height*0.2f);
 
-		GameObject pukemm=GameObject.Find ("puke");
-		pukemm.GetComponent<SpriteRenderer>().enabled=true;
-		pukemm.animation.Play();
+		GameObject puke=GameObject.Find ("puke");
+		puke.GetComponent<SpriteRenderer>().enabled=true;
+		puke.animation.Play();
 
 		animation.Play("mirsta");
 		StopCoroutine(spawnas);
@@ -214,9 +214,9 @@ private float speed = 20.0f;
 		camera3.camera.enabled=false;
 		camera2.camera.enabled=false;
 			
-		GameObject dead2=GameObject.Find("dead");
-		dead2.GetComponent<SpriteRenderer>().enabled=true;
-		dead2.animation.Play();
+		GameObject dead=GameObject.Find("dead");
+		dead.GetComponent<SpriteRenderer>().enabled=true;
+		dead.animation.Play();
 		// A new mirtis starts each frame while dead; the first to finish freezes time after one
 		// second.
 		StartCoroutine(mirtis());
@@ -262,8 +262,8 @@ private float speed = 20.0f;
       if (Input.GetMouseButton(0))
         {
 		
-			GameObject gameO = GameObject.FindGameObjectWithTag("MainCamera");
-            Vector3 position = gameO.GetComponent<cameras>().Convert(Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag("MainCamera");
+            Vector3 position = kameraras.GetComponent<cameras>().Convert(Input.mousePosition);
 		
             // The mouse button is read in FixedUpdate, so movement steps at the physics rate while
             // it is held.
