@@ -116,12 +116,12 @@ public class cameraFollow : MonoBehaviour
 		// pressed.
 		playeris.GetComponent<Player> ().enabled = false;
 		//paslepiamos kameros, kurios ateityje labai svarbios.
-		GameObject c1 = GameObject.FindGameObjectWithTag ("camera3");
-		GameObject c2 = GameObject.FindGameObjectWithTag ("camera2");
+		GameObject camera3 = GameObject.FindGameObjectWithTag ("camera3");
+		GameObject camera2 = GameObject.FindGameObjectWithTag ("camera2");
 		// Both game cameras stay off in the menus. The start and resume handlers turn them on;
 		// pause turns them off again.
-		c2.camera.enabled = false;
-		c1.camera.enabled = false;
+		camera2.camera.enabled = false;
+		camera3.camera.enabled = false;
 		GameObject fonas = GameObject.Find ("fonas");
 		fonas.GetComponent<SpriteRenderer> ().enabled = true;
 		GameObject tekstasx = GameObject.Find ("tekstasx");
@@ -256,8 +256,8 @@ public class cameraFollow : MonoBehaviour
 			{
 				GameObject ikaca = GameObject.Find ("resetdata");
 			
-				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 				mouse.z = 0;
 				// A hidden object has localScale 0, which shrinks its renderer bounds to a point.
 				// This is what keeps collapsed buttons, such as resetdata outside settings, from
@@ -276,8 +276,8 @@ public class cameraFollow : MonoBehaviour
 			{
 				GameObject howtoplaytekst = GameObject.Find ("howtoplay");
 		
-				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 				mouse.z = 0;
 				if (howtoplaytekst.gameObject.renderer.bounds.Contains (mouse)) 
 					{
@@ -325,8 +325,8 @@ public class cameraFollow : MonoBehaviour
 		
 				GameObject creditsmenu = GameObject.Find ("credits");
 		
-				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 				mouse.z = 0;
 				if (creditsmenu.gameObject.renderer.bounds.Contains (mouse)) 
 					{
@@ -357,8 +357,8 @@ public class cameraFollow : MonoBehaviour
 	
 				GameObject exit = GameObject.Find ("exit");
 		
-				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 				mouse.z = 0;
 				if (exit.gameObject.renderer.bounds.Contains (mouse)) 
 					{
@@ -371,8 +371,8 @@ public class cameraFollow : MonoBehaviour
 			{
 				GameObject startsss = GameObject.Find ("start");
 		
-				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 				mouse.z = 0;
 				// Pressing start hides the menu, enables both game cameras and the HUD texts, and
 				// leaves the player itself to be enabled by palauk after 0.3 s.
@@ -384,8 +384,8 @@ public class cameraFollow : MonoBehaviour
 						GameObject tekstas = GameObject.Find ("tekstasx");
 						GameObject likoansk = GameObject.Find ("vyksta");
 						GameObject diamond = GameObject.Find ("deimantudisplay");
-						GameObject atsirado = GameObject.FindGameObjectWithTag ("camera3");
-						GameObject atsirado2 = GameObject.FindGameObjectWithTag ("camera2");
+						GameObject camera3 = GameObject.FindGameObjectWithTag ("camera3");
+						GameObject camera2 = GameObject.FindGameObjectWithTag ("camera2");
 						GameObject tutorialas = GameObject.Find ("howtoplay");
 						GameObject restart = GameObject.Find ("restart");
 						tutorialas.transform.localScale = new Vector3 (0, 0, 0);
@@ -436,8 +436,8 @@ public class cameraFollow : MonoBehaviour
 					//loadina 0.3 sekundes..
 						StartCoroutine (palauk ());
 
-						atsirado2.camera.enabled = true;
-						atsirado.camera.enabled = true;
+						camera2.camera.enabled = true;
+						camera3.camera.enabled = true;
 						GameObject fonas = GameObject.Find ("fonas");
 						fonas.animation.Play ();
 						//Start zaidimas, logo atejimas, viskas iskart!
@@ -447,11 +447,11 @@ public class cameraFollow : MonoBehaviour
 						tekstas.guiText.enabled = true;
  
 						likoansk.guiText.enabled = true;
-						GameObject playerxx = GameObject.Find ("Player");
+						GameObject playeris = GameObject.Find ("Player");
 		
 						diamond.guiText.enabled = true;
-						playerxx.GetComponent<TrailRenderer> ().enabled = true;
-						playerxx.GetComponent<SpriteRenderer> ().enabled = true;
+						playeris.GetComponent<TrailRenderer> ().enabled = true;
+						playeris.GetComponent<SpriteRenderer> ().enabled = true;
 						restart.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 			}
@@ -483,8 +483,8 @@ public class cameraFollow : MonoBehaviour
 		// nusipirko12 to nusipirko17 are left out of the test, so buying any one of the listed
 		// items (the two skins 10 and 11 included) lets the trail show again.
 		if (nusipirko11 == 0 && nusipirko10 == 0 && nusipirko == 0 && nusipirko2 == 0 && nusipirko3 == 0 && nusipirko4 == 0 && nusipirko5 == 0 && nusipirko6 == 0 && nusipirko7 == 0 && nusipirko8 == 0 && nusipirko9 == 0) {
-			GameObject playeris1 = GameObject.Find ("Player");
-			playeris1.GetComponent<TrailRenderer> ().enabled = false;
+			GameObject playeris = GameObject.Find ("Player");
+			playeris.GetComponent<TrailRenderer> ().enabled = false;
 		}
 
 		//atsimena, kokius buttonus paspaudus atsimins.. 1 reiskia kad nupirkus ir uztrintus data bus sviesus mygtukas, kad nupirktas, ir 2 atvirksciai
@@ -645,14 +645,14 @@ public class cameraFollow : MonoBehaviour
 								GameObject settingsas = GameObject.Find ("settings");
 								settingsas.transform.localScale = new Vector3 (1, 1, 1);
 								settingsas.GetComponent<SpriteRenderer> ().enabled = true;
-								GameObject ikikivisas = GameObject.Find ("Player");
+								GameObject playeris = GameObject.Find ("Player");
 								GameObject ugnis = GameObject.Find ("skinas1");
 								ugnis.transform.localScale = new Vector3 (0, 0, 0);
 								GameObject skinas2 = GameObject.Find ("skinas2");
 								skinas2.transform.localScale = new Vector3 (0, 0, 0);
 
-								ikikivisas.GetComponent<TrailRenderer> ().enabled = false;
-								ikikivisas.GetComponent<SpriteRenderer> ().enabled = false;
+								playeris.GetComponent<TrailRenderer> ().enabled = false;
+								playeris.GetComponent<SpriteRenderer> ().enabled = false;
 								restart.GetComponent<SpriteRenderer> ().enabled = false;
 								GameObject diamond = GameObject.Find ("deimantudisplay");
 								diamond.guiText.enabled = false;
@@ -699,10 +699,10 @@ public class cameraFollow : MonoBehaviour
 								tekstas.guiText.pixelOffset = new Vector2 (0, Screen.height * (-0.15f));
 								highscore.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.15f));
 
-								GameObject atsirado = GameObject.FindGameObjectWithTag ("camera3");
-								GameObject atsirado2 = GameObject.FindGameObjectWithTag ("camera2");
-								atsirado2.camera.enabled = false;
-								atsirado.camera.enabled = false;
+								GameObject camera3 = GameObject.FindGameObjectWithTag ("camera3");
+								GameObject camera2 = GameObject.FindGameObjectWithTag ("camera2");
+								camera2.camera.enabled = false;
+								camera3.camera.enabled = false;
 
 								GameObject exitas = GameObject.Find ("exit");
 								exitas.transform.localScale = new Vector3 (1, 1, 1);
@@ -726,8 +726,8 @@ public class cameraFollow : MonoBehaviour
 					{
 						GameObject exit = GameObject.Find ("exit");
 				
-						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+						GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+						Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 						mouse.z = 0;
 						if (exit.gameObject.renderer.bounds.Contains (mouse)) 
 							{
@@ -740,8 +740,8 @@ public class cameraFollow : MonoBehaviour
 					{
 						GameObject resumeas = GameObject.Find ("resume1(Clone)");
 				
-						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+						GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+						Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 						mouse.z = 0;
 						// pasirinktas2 holds the chosen skin: Start loads the saved value and each
 						// pick in the shop updates it. With none saved it is 0, which matches no
@@ -1026,8 +1026,8 @@ public class cameraFollow : MonoBehaviour
 
 							settingsas.transform.localScale = new Vector3 (0, 0, 0);
 							
-							GameObject playerxc = GameObject.Find ("Player");
-							playerxc.GetComponent<SpriteRenderer> ().enabled = true;
+							GameObject playeris = GameObject.Find ("Player");
+							playeris.GetComponent<SpriteRenderer> ().enabled = true;
 
 							GameObject restartas = GameObject.Find ("restart");
 							restartas.GetComponent<SpriteRenderer> ().enabled = true;
@@ -1061,10 +1061,10 @@ public class cameraFollow : MonoBehaviour
 							likoansk.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.4f));
 							tekstas.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.3f));
 
-							GameObject atsirado = GameObject.FindGameObjectWithTag ("camera3");
-							GameObject atsirado2 = GameObject.FindGameObjectWithTag ("camera2");
-							atsirado2.camera.enabled = true;
-							atsirado.camera.enabled = true;
+							GameObject camera3 = GameObject.FindGameObjectWithTag ("camera3");
+							GameObject camera2 = GameObject.FindGameObjectWithTag ("camera2");
+							camera2.camera.enabled = true;
+							camera3.camera.enabled = true;
 					
 							GameObject fiksuotaspostas = GameObject.Find ("table");
 							fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = false;
@@ -1097,14 +1097,14 @@ public class cameraFollow : MonoBehaviour
 							trai7.transform.localScale = new Vector3 (0, 0, 0);
 
 							GameObject varnelex = GameObject.Find ("varnele");
-							playerxc.GetComponent<TrailRenderer> ().enabled = true;
+							playeris.GetComponent<TrailRenderer> ().enabled = true;
 							varnelex.GetComponent<SpriteRenderer> ().enabled = false;
 							trail1.GetComponent<SpriteRenderer> ().enabled = false;
 							trai6.GetComponent<SpriteRenderer> ().enabled = false;
 							trail.GetComponent<SpriteRenderer> ().enabled = false;
 							highscore.guiText.enabled = false;
 
-							playerxc.GetComponent<TrailRenderer> ().enabled = true;
+							playeris.GetComponent<TrailRenderer> ().enabled = true;
 						}
 					}
 			}
@@ -1117,8 +1117,8 @@ public class cameraFollow : MonoBehaviour
 					{
 						GameObject shopo = GameObject.Find ("shop");
 				
-						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+						GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+						Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 						mouse.z = 0;
 					
 						GameObject kaina16 = GameObject.Find ("kaina16");
@@ -1332,8 +1332,8 @@ public class cameraFollow : MonoBehaviour
 					{
 						GameObject resume = GameObject.Find ("resume2");
 				
-						GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-						Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+						GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+						Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 						mouse.z = 0;
 						if (resume.gameObject.renderer.bounds.Contains (mouse)) {
 					
@@ -1376,8 +1376,8 @@ public class cameraFollow : MonoBehaviour
 			{
 				GameObject settingsas = GameObject.Find ("settings");
 		
-				GameObject camera2 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera2.GetComponent<cameras> ().Convert (Input.mousePosition); 
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 				mouse.z = 0;
 				// Settings shows resetdata at scale 2, which is the only state in which its
 				// reset-and-quit hit test can be reached.
@@ -1434,8 +1434,8 @@ public class cameraFollow : MonoBehaviour
 		// two parts may not be swapped to the same frame without checking the colours.
 		if (Input.GetMouseButtonDown (0)) {
 			//muzika ir sound pasidarymas, i pasirinkus.. Saugoti..
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition); 
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 			mouse.z = 0;
 			if (on1.gameObject.renderer.bounds.Contains (mouse)) {
 				issaugotas = 1;
@@ -1467,8 +1467,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trail2 = GameObject.Find ("trail5");
 			GameObject trail4 = GameObject.Find ("trail6");
 			GameObject trai6 = GameObject.Find ("trail7");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			//jei mygtukas nupirktas jau paspaudus pasibalinu ant buttono baltas paliekamas..
 			if (trail1.gameObject.renderer.bounds.Contains (mouse)) {
@@ -1515,17 +1515,17 @@ public class cameraFollow : MonoBehaviour
 				// The price label is shown on any click while the trail page is active and this
 				// trail is not bought, whether or not the thumbnail itself was hit.
 				kaina5.transform.localScale = new Vector3 (1, 1, 1);
-				GameObject atsiradox = GameObject.Find ("Player");
+				GameObject playeris = GameObject.Find ("Player");
 		
-				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				//kaina 5 blokai
-				if (trailasx.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+				if (trailasx.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 						trailasx.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						// Saved right after each purchase so the spent diamonds survive a quit.
 						// The purchase flag is saved a few lines later under its own key.
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko4 = 1;
 						
 						kaina5.transform.localScale = new Vector3 (0, 0, 0);
@@ -1546,8 +1546,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai5 = GameObject.Find ("trail7");
 			GameObject trai7 = GameObject.Find ("trail8");
 			GameObject trai8 = GameObject.Find ("trail9"); 
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 
 			
@@ -1582,15 +1582,15 @@ public class cameraFollow : MonoBehaviour
 			if (galima == true) {
 				GameObject kaina5 = GameObject.Find ("kaina1");
 				kaina5.transform.localScale = new Vector3 (1, 1, 1);
-				GameObject atsiradox = GameObject.Find ("Player");
+				GameObject playeris = GameObject.Find ("Player");
 				
-				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko3 = 1;
 						kaina5.transform.localScale = new Vector3 (0, 0, 0);
 						
@@ -1609,8 +1609,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai5 = GameObject.Find ("trail7");
 			GameObject trai7 = GameObject.Find ("trail8");
 			GameObject trai8 = GameObject.Find ("trail9"); 
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko2 == 1) {
@@ -1646,15 +1646,15 @@ public class cameraFollow : MonoBehaviour
 				if (galima == true) {
 					GameObject kaina5 = GameObject.Find ("kaina2");
 					kaina5.transform.localScale = new Vector3 (1, 1, 1);
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko2 = 1;
 						kaina5.transform.localScale = new Vector3 (0, 0, 0);
 						
@@ -1675,8 +1675,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai5 = GameObject.Find ("trail7");
 			GameObject trai7 = GameObject.Find ("trail8");
 			GameObject trai8 = GameObject.Find ("trail9"); 
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko == 1) {			
@@ -1711,14 +1711,14 @@ public class cameraFollow : MonoBehaviour
 			if (galima == true) {
 				GameObject kaina5 = GameObject.Find ("kaina3");
 				kaina5.transform.localScale = new Vector3 (1, 1, 1);
-				GameObject atsiradox = GameObject.Find ("Player");
+				GameObject playeris = GameObject.Find ("Player");
 				
-				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
-					atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
-					PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+					playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
+					PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 					nusipirko = 1;
 						kaina5.transform.localScale = new Vector3 (0, 0, 0);
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
@@ -1737,8 +1737,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trail4 = GameObject.Find ("trail7");
 			GameObject trai5 = GameObject.Find ("trail8");
 			GameObject trai7 = GameObject.Find ("trail9"); 
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko5 == 1) {
@@ -1778,15 +1778,15 @@ public class cameraFollow : MonoBehaviour
 			if (galima == true) {
 				GameObject kaina5 = GameObject.Find ("kaina4");
 				kaina5.transform.localScale = new Vector3 (1, 1, 1);
-				GameObject atsiradox = GameObject.Find ("Player");
+				GameObject playeris = GameObject.Find ("Player");
 				
-				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko5 = 1;
 						kaina5.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail5", nusipirko5);
@@ -1804,8 +1804,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai5 = GameObject.Find ("trail7");
 			GameObject trai7 = GameObject.Find ("trail8");
 			GameObject trai8 = GameObject.Find ("trail9"); 
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko6 == 1) {
@@ -1844,15 +1844,15 @@ public class cameraFollow : MonoBehaviour
 			if (galima == true) {
 				GameObject kaina5 = GameObject.Find ("kaina5");
 				kaina5.transform.localScale = new Vector3 (1, 1, 1);
-				GameObject atsiradox = GameObject.Find ("Player");
+				GameObject playeris = GameObject.Find ("Player");
 				
-				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko6 = 1;
 						kaina5.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail6", nusipirko6);
@@ -1870,8 +1870,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai5 = GameObject.Find ("trail7");
 			GameObject trai7 = GameObject.Find ("trail8");
 			GameObject trai8 = GameObject.Find ("trail9"); 
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko7 == 1) {
@@ -1911,15 +1911,15 @@ public class cameraFollow : MonoBehaviour
 			if (galima == true) {
 				GameObject kaina5 = GameObject.Find ("kaina6");
 				kaina5.transform.localScale = new Vector3 (1, 1, 1);
-				GameObject atsiradox = GameObject.Find ("Player");
+				GameObject playeris = GameObject.Find ("Player");
 				
-				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko7 = 1;
 						kaina5.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail7", nusipirko7);
@@ -1937,8 +1937,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai5 = GameObject.Find ("trail7");
 			GameObject trai7 = GameObject.Find ("trail8");
 			GameObject trai8 = GameObject.Find ("trail9"); 
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko8 == 1) {
@@ -1980,15 +1980,15 @@ public class cameraFollow : MonoBehaviour
 			if (galima == true) {
 				GameObject kaina5 = GameObject.Find ("kaina7");
 				kaina5.transform.localScale = new Vector3 (1, 1, 1);
-				GameObject atsiradox = GameObject.Find ("Player");
+				GameObject playeris = GameObject.Find ("Player");
 				
-				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko8 = 1;
 						
 					kaina5.transform.localScale = new Vector3 (0, 0, 0);
@@ -2008,8 +2008,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai5 = GameObject.Find ("trail7");
 			GameObject trai7 = GameObject.Find ("trail8");
 			GameObject trai8 = GameObject.Find ("trail9"); 
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko9 == 1) {
@@ -2050,15 +2050,15 @@ public class cameraFollow : MonoBehaviour
 			if (galima == true) {
 				GameObject kaina5 = GameObject.Find ("kaina8");
 				kaina5.transform.localScale = new Vector3 (1, 1, 1);
-				GameObject atsiradox = GameObject.Find ("Player");
+				GameObject playeris = GameObject.Find ("Player");
 				
-				GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-				Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 5) {
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 5;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko9 = 1;
 						kaina5.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail9", nusipirko9);
@@ -2076,8 +2076,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai8 = GameObject.Find ("vikingvisas");
 			GameObject trai9 = GameObject.Find ("unicormvisas");
 			GameObject n5 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko10 == 1) {
@@ -2122,17 +2122,17 @@ public class cameraFollow : MonoBehaviour
 				if (menulygis == 2) {
 					trail1.transform.localScale = new Vector3 (1, 1, 1);
 					
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
 					// The skin price is 10 diamonds. The same check-before-subtract order keeps
 					// the count from going negative.
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko10 = 1;
 						trail1.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail10", nusipirko10);
@@ -2152,8 +2152,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai7 = GameObject.Find ("unicormvisas");
 			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
 			GameObject n9 = GameObject.Find ("bandita");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko11 == 1) {
@@ -2193,15 +2193,15 @@ public class cameraFollow : MonoBehaviour
 				if (menulygis == 2) {
 					trail1.transform.localScale = new Vector3 (1, 1, 1);
 					
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko11 = 1;
 						trail1.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail11", nusipirko11);
@@ -2221,8 +2221,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai7 = GameObject.Find ("unicormvisas");
 			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
 			GameObject n9 = GameObject.Find ("bandita");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			// The zomby skin is selectable without a purchase flag, so it works as the skin that
@@ -2259,8 +2259,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai7 = GameObject.Find ("unicormvisas");
 			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
 			GameObject n9 = GameObject.Find ("bandita");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko12 == 1) {
@@ -2296,15 +2296,15 @@ public class cameraFollow : MonoBehaviour
 				if (menulygis == 2) {
 					trail1.transform.localScale = new Vector3 (1, 1, 1);
 					
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko12 = 1;
 						trail1.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail12", nusipirko12);
@@ -2324,8 +2324,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai7 = GameObject.Find ("unicormvisas");
 			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
 			GameObject n9 = GameObject.Find ("bandita");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko13 == 1) {
@@ -2361,15 +2361,15 @@ public class cameraFollow : MonoBehaviour
 				if (menulygis == 2) {
 					trail1.transform.localScale = new Vector3 (1, 1, 1);
 					
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko13 = 1;
 						trail1.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail13", nusipirko13);
@@ -2389,8 +2389,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai7 = GameObject.Find ("unicormvisas");
 			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
 			GameObject n9 = GameObject.Find ("bandita");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko14 == 1) {
@@ -2426,15 +2426,15 @@ public class cameraFollow : MonoBehaviour
 				if (menulygis == 2) {
 					trail1.transform.localScale = new Vector3 (1, 1, 1);
 					
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko14 = 1;
 						trail1.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail14", nusipirko14);
@@ -2454,8 +2454,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai7 = GameObject.Find ("unicormvisas");
 			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
 			GameObject n9 = GameObject.Find ("bandita");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko15 == 1) {
@@ -2491,15 +2491,15 @@ public class cameraFollow : MonoBehaviour
 				if (menulygis == 2) {
 					trail1.transform.localScale = new Vector3 (1, 1, 1);
 					
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko15 = 1;
 						trail1.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail15", nusipirko15);
@@ -2518,8 +2518,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai7 = GameObject.Find ("unicormvisas");
 			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
 			GameObject n9 = GameObject.Find ("bandita");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko16 == 1) {
@@ -2555,15 +2555,15 @@ public class cameraFollow : MonoBehaviour
 				if (menulygis == 2) {
 					trail1.transform.localScale = new Vector3 (1, 1, 1);
 					
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko16 = 1;
 						trail1.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail16", nusipirko16);
@@ -2582,8 +2582,8 @@ public class cameraFollow : MonoBehaviour
 			GameObject trai8 = GameObject.Find ("vikingvisas");
 			GameObject trai9 = GameObject.Find ("unicormvisas");
 			GameObject trai5 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-			Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko17 == 1) {
@@ -2620,15 +2620,15 @@ public class cameraFollow : MonoBehaviour
 				if (menulygis == 2) {
 					trail1.transform.localScale = new Vector3 (1, 1, 1);
 					
-					GameObject atsiradox = GameObject.Find ("Player");
+					GameObject playeris = GameObject.Find ("Player");
 					
-					GameObject camera3 = GameObject.FindGameObjectWithTag ("MainCamera");
-					Vector3 mouse = camera3.GetComponent<cameras> ().Convert (Input.mousePosition);
+					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
+					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && atsiradox.GetComponent<Player> ().deimantai >= 10) {
+					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						atsiradox.GetComponent<Player> ().deimantai = atsiradox.GetComponent<Player> ().deimantai - 10;
-						PlayerPrefs.SetInt ("deimantuturi", atsiradox.GetComponent<Player> ().deimantai);
+						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
+						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko17 = 1;
 						trail1.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail17", nusipirko17);
@@ -2653,14 +2653,14 @@ public class cameraFollow : MonoBehaviour
 		// WaitForSeconds counts scaled time. The 0.3 s delay therefore only passes while
 		// Time.timeScale is above 0; it is started from the main menu, where time is running.
 		yield return new WaitForSeconds (0.3f);
-		GameObject atsirado = GameObject.Find ("Player");
-		atsirado.GetComponent<Player> ().enabled = true;
+		GameObject playeris = GameObject.Find ("Player");
+		playeris.GetComponent<Player> ().enabled = true;
 		
 		GameObject startas = GameObject.Find ("start");
 		startas.transform.localScale = new Vector3 (0, 0, 0);
 		// Physics is handed to the rigidbody only here. Before this point, gravity and collisions
 		// leave the player untouched.
-		atsirado.rigidbody2D.isKinematic = false;
+		playeris.rigidbody2D.isKinematic = false;
 	}
 	/// <summary>
 	/// Hides the logo sprite 3 seconds after being started, counted in scaled time.
