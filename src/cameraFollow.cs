@@ -107,8 +107,8 @@ public class cameraFollow : MonoBehaviour
 		GameObject credai = GameObject.Find ("credai");
 		credai.guiText.enabled = false;
 		resume2.transform.localScale = new Vector3 (0, 0, 0);
-		GameObject medziokle = GameObject.Find ("Particle System");
-		medziokle.particleSystem.enableEmission = false;
+		GameObject particle = GameObject.Find ("Particle System");
+		particle.particleSystem.enableEmission = false;
 		GameObject startas = GameObject.Find ("start");
 		startas.animation.Play ("juda");
 		//pradedant paslepiamas zaidejas
@@ -180,15 +180,15 @@ public class cameraFollow : MonoBehaviour
 		settingsas.transform.localScale = new Vector3 (2f, 2f, 2f);
 		settingsas.GetComponent<SpriteRenderer> ().enabled = true;
 
-		GameObject sound = GameObject.Find ("off");
-		GameObject music = GameObject.Find ("off1");
-		GameObject soundon = GameObject.Find ("on");
-		GameObject musicon = GameObject.Find ("on1");
+		GameObject off = GameObject.Find ("off");
+		GameObject off1 = GameObject.Find ("off1");
+		GameObject on = GameObject.Find ("on");
+		GameObject on1 = GameObject.Find ("on1");
 		GameObject muzikosobj = GameObject.Find ("music");
-		sound.transform.localScale = new Vector3 (0, 0, 0);
-		music.transform.localScale = new Vector3 (0, 0, 0);
-		soundon.transform.localScale = new Vector3 (0, 0, 0);
-		musicon.transform.localScale = new Vector3 (0, 0, 0);
+		off.transform.localScale = new Vector3 (0, 0, 0);
+		off1.transform.localScale = new Vector3 (0, 0, 0);
+		on.transform.localScale = new Vector3 (0, 0, 0);
+		on1.transform.localScale = new Vector3 (0, 0, 0);
 		muzikosobj.GetComponent<SpriteRenderer> ().enabled = false;
 		muzikosobj.transform.localScale = new Vector3 (0, 0, 0);
 
@@ -231,8 +231,8 @@ public class cameraFollow : MonoBehaviour
 		trail2.GetComponent<SpriteRenderer> ().enabled = false;
 		trail3.GetComponent<SpriteRenderer> ().enabled = false;
 		playeris.rigidbody2D.isKinematic = true;
-		GameObject atv15 = GameObject.Find ("tutorial");
-		atv15.GetComponent<SpriteRenderer> ().enabled = false;
+		GameObject tutorial = GameObject.Find ("tutorial");
+		tutorial.GetComponent<SpriteRenderer> ().enabled = false;
 		StartCoroutine (load1 ());
 	}
 	void Update ()
@@ -254,7 +254,7 @@ public class cameraFollow : MonoBehaviour
 		// or hides an object changes what later tests in the same frame can hit.
 		if (Input.GetMouseButtonDown (0)) 
 			{
-				GameObject ikaca = GameObject.Find ("resetdata");
+				GameObject resetdata = GameObject.Find ("resetdata");
 			
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
@@ -262,7 +262,7 @@ public class cameraFollow : MonoBehaviour
 				// A hidden object has localScale 0, which shrinks its renderer bounds to a point.
 				// This is what keeps collapsed buttons, such as resetdata outside settings, from
 				// reacting to clicks.
-				if (ikaca.gameObject.renderer.bounds.Contains (mouse)) 
+				if (resetdata.gameObject.renderer.bounds.Contains (mouse)) 
 					{
 						// Wipes every saved key, including diamonds, purchases, selections and
 						// audio choices, then quits. The next launch therefore starts with every
@@ -282,14 +282,14 @@ public class cameraFollow : MonoBehaviour
 				if (howtoplaytekst.gameObject.renderer.bounds.Contains (mouse)) 
 					{
 						howtoplaytekst.transform.localScale = new Vector3 (0, 0, 0);
-						GameObject atv151 = GameObject.Find ("tutorial");
-						atv151.transform.localScale = new Vector3 (3, 3, 0);
-						atv151.GetComponent<SpriteRenderer> ().enabled = true;
+						GameObject tutorial = GameObject.Find ("tutorial");
+						tutorial.transform.localScale = new Vector3 (3, 3, 0);
+						tutorial.GetComponent<SpriteRenderer> ().enabled = true;
 						// The tutorial animation only plays from the main menu, where menu is
 						// true.
 						if (menu) 
 							{
-								atv151.animation.Play ();
+								tutorial.animation.Play ();
 							}
 						GameObject tekstasx = GameObject.Find ("tekstasx");
 						tekstasx.guiText.enabled = false;
@@ -312,7 +312,7 @@ public class cameraFollow : MonoBehaviour
 						settingsas.transform.localScale = new Vector3 (0, 0, 0);
 						credits.transform.localScale = new Vector3 (0, 0, 0);
 						GameObject resume2 = GameObject.Find ("resume2");
-						atv151.transform.localScale = new Vector3 (3, 3, 0);
+						tutorial.transform.localScale = new Vector3 (3, 3, 0);
 						resume2.GetComponent<SpriteRenderer> ().enabled = true;
 						resume2.transform.localScale = new Vector3 (1, 1, 1);
 						GameObject credai = GameObject.Find ("credai");
@@ -369,28 +369,28 @@ public class cameraFollow : MonoBehaviour
 		if (Input.GetMouseButtonDown (0)) 
 		//paskutinis buttongas..
 			{
-				GameObject startsss = GameObject.Find ("start");
+				GameObject startas = GameObject.Find ("start");
 		
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 				mouse.z = 0;
 				// Pressing start hides the menu, enables both game cameras and the HUD texts, and
 				// leaves the player itself to be enabled by palauk after 0.3 s.
-				if (startsss.gameObject.renderer.bounds.Contains (mouse)) 
+				if (startas.gameObject.renderer.bounds.Contains (mouse)) 
 					{
 						GameObject resetdata = GameObject.Find ("resetdata");
 						resetdata.transform.localScale = new Vector3 (0, 0, 0);
 						//meniu tekstai
 						GameObject tekstas = GameObject.Find ("tekstasx");
-						GameObject likoansk = GameObject.Find ("vyksta");
+						GameObject vyksta = GameObject.Find ("vyksta");
 						GameObject diamond = GameObject.Find ("deimantudisplay");
 						GameObject camera3 = GameObject.FindGameObjectWithTag ("camera3");
 						GameObject camera2 = GameObject.FindGameObjectWithTag ("camera2");
-						GameObject tutorialas = GameObject.Find ("howtoplay");
+						GameObject howtoplay = GameObject.Find ("howtoplay");
 						GameObject restart = GameObject.Find ("restart");
-						tutorialas.transform.localScale = new Vector3 (0, 0, 0);
+						howtoplay.transform.localScale = new Vector3 (0, 0, 0);
 						//pozicija, kur evengine atidaro menu po play..
-						tutorialas.transform.position = new Vector3 (-15f, 5f, 0);
+						howtoplay.transform.position = new Vector3 (-15f, 5f, 0);
 
 						restart.transform.localScale = new Vector3 (1, 1, 1);
 
@@ -418,15 +418,15 @@ public class cameraFollow : MonoBehaviour
 						exitas.animation.Stop ("juda");
 
 
-						GameObject settingaass = GameObject.Find ("settings");
+						GameObject settingsas = GameObject.Find ("settings");
 						
-						settingaass.transform.localScale = new Vector3 (0, 0, 0);
+						settingsas.transform.localScale = new Vector3 (0, 0, 0);
 						
-						settingaass.transform.rotation = Quaternion.identity;
+						settingsas.transform.rotation = Quaternion.identity;
 						
-						settingaass.transform.position = new Vector3 (15, 0, 0);
+						settingsas.transform.position = new Vector3 (15, 0, 0);
 						
-						settingaass.animation.Stop ("juda");
+						settingsas.animation.Stop ("juda");
 
 						GameObject particle = GameObject.Find ("Particle System");
 						particle.GetComponent<ParticleSystem> ().Stop ();
@@ -442,11 +442,11 @@ public class cameraFollow : MonoBehaviour
 						fonas.animation.Play ();
 						//Start zaidimas, logo atejimas, viskas iskart!
 
-						startsss.animation.Play ("startisnyksta");
+						startas.animation.Play ("startisnyksta");
 
 						tekstas.guiText.enabled = true;
  
-						likoansk.guiText.enabled = true;
+						vyksta.guiText.enabled = true;
 						GameObject playeris = GameObject.Find ("Player");
 		
 						diamond.guiText.enabled = true;
@@ -492,8 +492,8 @@ public class cameraFollow : MonoBehaviour
 			on1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 			off1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 120);
 			GameObject muzikaobj = GameObject.Find ("muzika");
-			GameObject dubstepx = GameObject.Find ("dubstep");
-			dubstepx.GetComponent<AudioSource> ().enabled = true;
+			GameObject dubstep = GameObject.Find ("dubstep");
+			dubstep.GetComponent<AudioSource> ().enabled = true;
 
 			muzikaobj.GetComponent<AudioSource> ().enabled = true;
 		}
@@ -501,12 +501,12 @@ public class cameraFollow : MonoBehaviour
 			on.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 120);
 			off.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 			GameObject playeris = GameObject.Find ("Player");
-			GameObject mazas = GameObject.Find ("vemalai");
-			GameObject grazus = GameObject.Find ("klyksmas");
-			mazas.GetComponent<AudioSource> ().Stop ();
-			mazas.GetComponent<AudioSource> ().enabled = false;
-			grazus.GetComponent<AudioSource> ().Stop ();
-			grazus.GetComponent<AudioSource> ().enabled = false;
+			GameObject vemalai = GameObject.Find ("vemalai");
+			GameObject klyksmas = GameObject.Find ("klyksmas");
+			vemalai.GetComponent<AudioSource> ().Stop ();
+			vemalai.GetComponent<AudioSource> ().enabled = false;
+			klyksmas.GetComponent<AudioSource> ().Stop ();
+			klyksmas.GetComponent<AudioSource> ().enabled = false;
 			playeris.GetComponent<AudioSource> ().Stop ();
 			playeris.GetComponent<AudioSource> ().enabled = false;
 		}
@@ -514,10 +514,10 @@ public class cameraFollow : MonoBehaviour
 			on.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 			off.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 120);
 			GameObject playeris = GameObject.Find ("Player");
-			GameObject mazas = GameObject.Find ("vemalai");
-			GameObject grazus = GameObject.Find ("klyksmas");
-			mazas.GetComponent<AudioSource> ().enabled = true;
-			grazus.GetComponent<AudioSource> ().enabled = true;
+			GameObject vemalai = GameObject.Find ("vemalai");
+			GameObject klyksmas = GameObject.Find ("klyksmas");
+			vemalai.GetComponent<AudioSource> ().enabled = true;
+			klyksmas.GetComponent<AudioSource> ().enabled = true;
 
 			playeris.GetComponent<AudioSource> ().enabled = true;
 		}
@@ -525,10 +525,10 @@ public class cameraFollow : MonoBehaviour
 			on1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 120);
 			off1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 			GameObject muzikaobj = GameObject.Find ("muzika");
-			GameObject dubstepx = GameObject.Find ("dubstep");
+			GameObject dubstep = GameObject.Find ("dubstep");
 			muzikaobj.GetComponent<AudioSource> ().Stop ();
-			dubstepx.GetComponent<AudioSource> ().Stop ();
-			dubstepx.GetComponent<AudioSource> ().enabled = false;
+			dubstep.GetComponent<AudioSource> ().Stop ();
+			dubstep.GetComponent<AudioSource> ().enabled = false;
 			muzikaobj.GetComponent<AudioSource> ().enabled = false;
 		}
 
@@ -634,20 +634,20 @@ public class cameraFollow : MonoBehaviour
 								kparty.transform.localScale = new Vector3 (0, 0, 0);
 								GameObject start = GameObject.Find ("start");
 								start.transform.localScale = new Vector3 (0, 0, 0);
-								GameObject restartas = GameObject.Find ("blackas");
-								restartas.transform.localScale = new Vector3 (0, 0, 0);
-								GameObject tutorialaswx = GameObject.Find ("howtoplay");
-								tutorialaswx.transform.localScale = new Vector3 (1, 1, 1);
-								GameObject atv15 = GameObject.Find ("tutorial");
-								atv15.GetComponent<SpriteRenderer> ().enabled = false;
-								GameObject autodumas = GameObject.Find ("fonas");
-								autodumas.GetComponent<SpriteRenderer> ().color = new Color32 (142, 142, 142, 160);
+								GameObject blackas = GameObject.Find ("blackas");
+								blackas.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject howtoplay = GameObject.Find ("howtoplay");
+								howtoplay.transform.localScale = new Vector3 (1, 1, 1);
+								GameObject tutorial = GameObject.Find ("tutorial");
+								tutorial.GetComponent<SpriteRenderer> ().enabled = false;
+								GameObject fonas = GameObject.Find ("fonas");
+								fonas.GetComponent<SpriteRenderer> ().color = new Color32 (142, 142, 142, 160);
 								GameObject settingsas = GameObject.Find ("settings");
 								settingsas.transform.localScale = new Vector3 (1, 1, 1);
 								settingsas.GetComponent<SpriteRenderer> ().enabled = true;
 								GameObject playeris = GameObject.Find ("Player");
-								GameObject ugnis = GameObject.Find ("skinas1");
-								ugnis.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject skinas1 = GameObject.Find ("skinas1");
+								skinas1.transform.localScale = new Vector3 (0, 0, 0);
 								GameObject skinas2 = GameObject.Find ("skinas2");
 								skinas2.transform.localScale = new Vector3 (0, 0, 0);
 
@@ -674,20 +674,20 @@ public class cameraFollow : MonoBehaviour
 								fiksuotaspostas.transform.localScale = new Vector3 (2.67754f, 2.67754f, 1f);
 
 								GameObject tekstas = GameObject.Find ("tekstasx");
-								GameObject likoansk = GameObject.Find ("vyksta");
+								GameObject vyksta = GameObject.Find ("vyksta");
 								GameObject highscore = GameObject.Find ("highscore");
 								// Found by its clone name, so this needs the instance created a
 								// few lines above. If more than one clone exists, Find returns any
 								// one of them.
-								GameObject pausetext = GameObject.Find ("resume1(Clone)");
+								GameObject resumeas = GameObject.Find ("resume1(Clone)");
 								highscore.guiText.enabled = true;
 								// The resume button is placed 8.4 units below the pause table's
 								// centre, so it follows the table wherever the table sits.
-								pausetext.transform.position = new Vector3 (fiksuotaspostas.transform.position.x, fiksuotaspostas.transform.position.y - 8.4f, 0);
-								likoansk.guiText.fontSize = 20;
+								resumeas.transform.position = new Vector3 (fiksuotaspostas.transform.position.x, fiksuotaspostas.transform.position.y - 8.4f, 0);
+								vyksta.guiText.fontSize = 20;
 								highscore.guiText.fontSize = 20;
 								tekstas.guiText.fontSize = 20;
-								likoansk.guiText.color = new Vector4 (0, 0, 0, 255);
+								vyksta.guiText.color = new Vector4 (0, 0, 0, 255);
 								highscore.guiText.color = new Vector4 (0, 0, 0, 255);
 								tekstas.guiText.color = new Vector4 (0, 0, 0, 255);
 								diamond.guiText.fontSize = 12;
@@ -695,7 +695,7 @@ public class cameraFollow : MonoBehaviour
 								// During pause the three texts are stacked at -15%, 0 and +15% of
 								// the screen height around the centre. At 1080 px that is -162, 0
 								// and 162 px.
-								likoansk.guiText.pixelOffset = new Vector2 (0, Screen.height * (0));
+								vyksta.guiText.pixelOffset = new Vector2 (0, Screen.height * (0));
 								tekstas.guiText.pixelOffset = new Vector2 (0, Screen.height * (-0.15f));
 								highscore.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.15f));
 
@@ -706,7 +706,7 @@ public class cameraFollow : MonoBehaviour
 
 								GameObject exitas = GameObject.Find ("exit");
 								exitas.transform.localScale = new Vector3 (1, 1, 1);
-								autodumas.GetComponent<SpriteRenderer> ().enabled = true;
+								fonas.GetComponent<SpriteRenderer> ().enabled = true;
 								fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = true;
 
 								
@@ -951,23 +951,23 @@ public class cameraFollow : MonoBehaviour
 							zombypiratex.transform.localScale = new Vector3 (0, 0, 0);
 					
 							blackeyex.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject menudesinex = GameObject.Find ("menudesine");
-							menudesinex.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject menukairex = GameObject.Find ("menukaire");
-							menukairex.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject menudesine = GameObject.Find ("menudesine");
+							menudesine.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject menukaire = GameObject.Find ("menukaire");
+							menukaire.transform.localScale = new Vector3 (0, 0, 0);
 
-							GameObject resetdatxcv = GameObject.Find ("resetdata");
-							resetdatxcv.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject atv15 = GameObject.Find ("tutorial");
-							atv15.GetComponent<SpriteRenderer> ().enabled = false;
-							GameObject tutorialas = GameObject.Find ("howtoplay");
-							tutorialas.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject resetdata = GameObject.Find ("resetdata");
+							resetdata.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject tutorial = GameObject.Find ("tutorial");
+							tutorial.GetComponent<SpriteRenderer> ().enabled = false;
+							GameObject howtoplay = GameObject.Find ("howtoplay");
+							howtoplay.transform.localScale = new Vector3 (0, 0, 0);
 
-							GameObject autodumas = GameObject.Find ("fonas");
+							GameObject fonas = GameObject.Find ("fonas");
 
-							GameObject resumex = GameObject.Find ("resume2");
-							resumex.transform.localScale = new Vector3 (0, 0, 0);
-							autodumas.animation.Play ();
+							GameObject resume2 = GameObject.Find ("resume2");
+							resume2.transform.localScale = new Vector3 (0, 0, 0);
+							fonas.animation.Play ();
 							galima = false;
 							//shopo daiktai kurie atejus pasislepia..
 							GameObject exit = GameObject.Find ("exit");
@@ -1010,13 +1010,13 @@ public class cameraFollow : MonoBehaviour
 							kaina2.transform.localScale = new Vector3 (0, 0, 0);
 							kaina3.transform.localScale = new Vector3 (0, 0, 0);
 
-							GameObject muzikosobj2 = GameObject.Find ("music");
+							GameObject muzikosobj = GameObject.Find ("music");
 							off.transform.localScale = new Vector3 (0, 0, 0);
 							off1.transform.localScale = new Vector3 (0, 0, 0);
 							on.transform.localScale = new Vector3 (0, 0, 0);
 							on1.transform.localScale = new Vector3 (0, 0, 0);
-							muzikosobj2.GetComponent<SpriteRenderer> ().enabled = false;
-							muzikosobj2.transform.localScale = new Vector3 (0, 0, 0);
+							muzikosobj.GetComponent<SpriteRenderer> ().enabled = false;
+							muzikosobj.transform.localScale = new Vector3 (0, 0, 0);
 							GameObject soundobj = GameObject.Find ("sound");
 							soundobj.transform.localScale = new Vector3 (0, 0, 0);
 							soundobj.GetComponent<SpriteRenderer> ().enabled = false;
@@ -1036,29 +1036,29 @@ public class cameraFollow : MonoBehaviour
 					
 							Time.timeScale = 1f;
 							GameObject tekstas = GameObject.Find ("tekstasx");
-							GameObject likoansk = GameObject.Find ("vyksta");
+							GameObject vyksta = GameObject.Find ("vyksta");
 							GameObject highscore = GameObject.Find ("highscore");
-							GameObject diamondd = GameObject.Find ("deimantudisplay");
+							GameObject diamond = GameObject.Find ("deimantudisplay");
 					
-							diamondd.guiText.enabled = true;
+							diamond.guiText.enabled = true;
 							tekstas.guiText.enabled = true;
-							likoansk.guiText.enabled = true;
+							vyksta.guiText.enabled = true;
 							highscore.guiText.enabled = true;
 							// Font sizes scale with screen height. At 1080 px, 1080/30 = 36 for
 							// diamonds and 1080/20 = 54 for the other texts.
-							diamondd.guiText.fontSize = Screen.height / 30;
+							diamond.guiText.fontSize = Screen.height / 30;
 							highscore.guiText.fontSize = Screen.height / 20;
-							likoansk.guiText.fontSize = Screen.height / 20;
+							vyksta.guiText.fontSize = Screen.height / 20;
 							tekstas.guiText.fontSize = Screen.height / 20;
-							diamondd.guiText.color = new Color32 (255, 255, 255, 255);
-							likoansk.guiText.color = new Vector4 (255, 255, 255, 255);
+							diamond.guiText.color = new Color32 (255, 255, 255, 255);
+							vyksta.guiText.color = new Vector4 (255, 255, 255, 255);
 							highscore.guiText.color = new Vector4 (255, 255, 255, 255);
 							tekstas.guiText.color = new Vector4 (255, 255, 255, 255);
 							// Offsets are fractions of the screen. At 1920×1080 the diamond text
 							// moves by (768, 108) and the score lines sit at 540, 432 and 324 px.
-							diamondd.guiText.pixelOffset = new Vector2 (Screen.width * 0.4f, Screen.height * 0.1f);
+							diamond.guiText.pixelOffset = new Vector2 (Screen.width * 0.4f, Screen.height * 0.1f);
 							highscore.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.5f));
-							likoansk.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.4f));
+							vyksta.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.4f));
 							tekstas.guiText.pixelOffset = new Vector2 (0, Screen.height * (0.3f));
 
 							GameObject camera3 = GameObject.FindGameObjectWithTag ("camera3");
@@ -1096,9 +1096,9 @@ public class cameraFollow : MonoBehaviour
 							GameObject trai7 = GameObject.Find ("trail7");
 							trai7.transform.localScale = new Vector3 (0, 0, 0);
 
-							GameObject varnelex = GameObject.Find ("varnele");
+							GameObject varnele = GameObject.Find ("varnele");
 							playeris.GetComponent<TrailRenderer> ().enabled = true;
-							varnelex.GetComponent<SpriteRenderer> ().enabled = false;
+							varnele.GetComponent<SpriteRenderer> ().enabled = false;
 							trail1.GetComponent<SpriteRenderer> ().enabled = false;
 							trai6.GetComponent<SpriteRenderer> ().enabled = false;
 							trail.GetComponent<SpriteRenderer> ().enabled = false;
@@ -1147,22 +1147,22 @@ public class cameraFollow : MonoBehaviour
 						GameObject t7 = GameObject.Find ("trail7");
 						GameObject t8 = GameObject.Find ("trail8");
 						GameObject t9 = GameObject.Find ("trail9");
-						GameObject menudesinex = GameObject.Find ("menudesine");
-						GameObject menukairex = GameObject.Find ("menukaire");
+						GameObject menudesine = GameObject.Find ("menudesine");
+						GameObject menukaire = GameObject.Find ("menukaire");
 						//shopo atidarymas, pasirodo trailai desineje
 						if (shopo.gameObject.renderer.bounds.Contains (mouse)) {
-							GameObject varnelex = GameObject.Find ("varnele");
-							varnelex.GetComponent<SpriteRenderer> ().enabled = false;
+							GameObject varnele = GameObject.Find ("varnele");
+							varnele.GetComponent<SpriteRenderer> ().enabled = false;
 							menulygis = 1;
-							menudesinex.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-							menukairex.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-							menudesinex.transform.localScale = new Vector3 (0.7f, 0.7f, 1);
+							menudesine.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+							menukaire.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							menudesine.transform.localScale = new Vector3 (0.7f, 0.7f, 1);
 							// The negative x scale mirrors the arrow sprite so the same image
 							// points left.
-							menukairex.transform.localScale = new Vector3 (-0.7f, 0.7f, 1);
-							GameObject tutorialas = GameObject.Find ("howtoplay");
+							menukaire.transform.localScale = new Vector3 (-0.7f, 0.7f, 1);
+							GameObject howtoplay = GameObject.Find ("howtoplay");
 
-							tutorialas.transform.localScale = new Vector3 (0, 0, 0);
+							howtoplay.transform.localScale = new Vector3 (0, 0, 0);
 								
 							GameObject exit = GameObject.Find ("exit");
 							exit.transform.localScale = new Vector3 (0, 0, 0);
@@ -1195,13 +1195,13 @@ public class cameraFollow : MonoBehaviour
 							t2.GetComponent<SpriteRenderer> ().enabled = true;
 							t1.GetComponent<SpriteRenderer> ().enabled = true;
 							GameObject tekstas = GameObject.Find ("tekstasx");
-							GameObject likoansk = GameObject.Find ("vyksta");
+							GameObject vyksta = GameObject.Find ("vyksta");
 							GameObject highscore = GameObject.Find ("highscore");
 							GameObject fiksuotaspostas = GameObject.Find ("table");
 
 
 							tekstas.guiText.enabled = false;
-							likoansk.guiText.enabled = false;
+							vyksta.guiText.enabled = false;
 							highscore.guiText.enabled = false;
 												
 							fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = false;
@@ -1212,9 +1212,9 @@ public class cameraFollow : MonoBehaviour
 						}
 						//meniu perkelimas desin,kair
 						if (menulygis == 1) {  
-								if (menudesinex.gameObject.renderer.bounds.Contains (mouse)) {
-									GameObject varnele2 = GameObject.Find ("varnele");
-									varnele2.GetComponent<SpriteRenderer> ().enabled = false;
+								if (menudesine.gameObject.renderer.bounds.Contains (mouse)) {
+									GameObject varnele = GameObject.Find ("varnele");
+									varnele.GetComponent<SpriteRenderer> ().enabled = false;
 									menulygis = 2;
 									GameObject blackey = GameObject.Find ("blackeye");
 									GameObject zomb = GameObject.Find ("zomby");
@@ -1279,16 +1279,16 @@ public class cameraFollow : MonoBehaviour
 							GameObject viking = GameObject.Find ("vikingvisas");
 							GameObject des = GameObject.Find ("zombissusmegenimvisas");
 							GameObject banditis = GameObject.Find ("bandita");
-							menukairex.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-							menudesinex.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							menukaire.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+							menudesine.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 							// Going back re-enables trail buying (galima true) and re-shows the
 							// trail thumbnails hidden a few lines above in this same block.
-							if (menukairex.gameObject.renderer.bounds.Contains (mouse)) {
-									GameObject varnele2 = GameObject.Find ("varnele");
-									varnele2.GetComponent<SpriteRenderer> ().enabled = false;
+							if (menukaire.gameObject.renderer.bounds.Contains (mouse)) {
+									GameObject varnele = GameObject.Find ("varnele");
+									varnele.GetComponent<SpriteRenderer> ().enabled = false;
 									galima = true;
-									menudesinex.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-									menukairex.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+									menudesine.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+									menukaire.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 									menulygis = 1;
 							
 								banditis.transform.localScale = new Vector3 (0, 0, 0);
@@ -1330,37 +1330,37 @@ public class cameraFollow : MonoBehaviour
 		if (menu) {
 				if (Input.GetMouseButtonDown (0)) 
 					{
-						GameObject resume = GameObject.Find ("resume2");
+						GameObject resume2 = GameObject.Find ("resume2");
 				
 						GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 						Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition); 
 						mouse.z = 0;
-						if (resume.gameObject.renderer.bounds.Contains (mouse)) {
+						if (resume2.gameObject.renderer.bounds.Contains (mouse)) {
 					
 								GameObject resetdata = GameObject.Find ("resetdata");
 								resetdata.transform.localScale = new Vector3 (0, 0, 0);
 					
-								GameObject tutorialas = GameObject.Find ("howtoplay");
-								tutorialas.transform.localScale = new Vector3 (1, 1, 1);
-								GameObject atv15 = GameObject.Find ("tutorial");
-								atv15.GetComponent<SpriteRenderer> ().enabled = false;
+								GameObject howtoplay = GameObject.Find ("howtoplay");
+								howtoplay.transform.localScale = new Vector3 (1, 1, 1);
+								GameObject tutorial = GameObject.Find ("tutorial");
+								tutorial.GetComponent<SpriteRenderer> ().enabled = false;
 								GameObject credits = GameObject.Find ("credits");
 								credits.transform.localScale = new Vector3 (1.5f, 1.5f, 1.5f);
 					
-								resume.transform.localScale = new Vector3 (0, 0, 0);
-								GameObject startasxx = GameObject.Find ("start");
+								resume2.transform.localScale = new Vector3 (0, 0, 0);
+								GameObject startas = GameObject.Find ("start");
 								// The start button returns at 2.5 and exit and settings at 2,
 								// matching their main menu sizes.
-								startasxx.transform.localScale = new Vector3 (2.5f, 2.5f, 2.5f);
+								startas.transform.localScale = new Vector3 (2.5f, 2.5f, 2.5f);
 
 								GameObject exit = GameObject.Find ("exit");
 								exit.transform.localScale = new Vector3 (2, 2, 2);
 							GameObject settingsas = GameObject.Find ("settings");
 							settingsas.transform.localScale = new Vector3 (2, 2, 2);
-							GameObject muzikosobj2 = GameObject.Find ("music");
+							GameObject muzikosobj = GameObject.Find ("music");
 							off.transform.localScale = new Vector3 (0, 0, 0);
 							on.transform.localScale = new Vector3 (0, 0, 0);
-							muzikosobj2.transform.localScale = new Vector3 (0, 0, 0);
+							muzikosobj.transform.localScale = new Vector3 (0, 0, 0);
 							GameObject credai = GameObject.Find ("credai");
 							off1.transform.localScale = new Vector3 (0, 0, 0);
 							on1.transform.localScale = new Vector3 (0, 0, 0);
@@ -1384,27 +1384,27 @@ public class cameraFollow : MonoBehaviour
 				if (settingsas.gameObject.renderer.bounds.Contains (mouse)) {
 						GameObject resetdata = GameObject.Find ("resetdata");
 						resetdata.transform.localScale = new Vector3 (2, 2, 2);
-						GameObject tutorialas = GameObject.Find ("howtoplay");
-						tutorialas.transform.localScale = new Vector3 (0, 0, 0);
-					GameObject atv15 = GameObject.Find ("tutorial");
-					atv15.GetComponent<SpriteRenderer> ().enabled = false;
+						GameObject howtoplay = GameObject.Find ("howtoplay");
+						howtoplay.transform.localScale = new Vector3 (0, 0, 0);
+					GameObject tutorial = GameObject.Find ("tutorial");
+					tutorial.GetComponent<SpriteRenderer> ().enabled = false;
 						GameObject credai = GameObject.Find ("credai");
 						credai.guiText.enabled = false;
 						GameObject credits = GameObject.Find ("credits");
 						credits.transform.localScale = new Vector3 (0, 0, 0);
 
-						GameObject resume = GameObject.Find ("resume2");
-						resume.transform.localScale = new Vector3 (1, 1, 1);
-						GameObject startasxx = GameObject.Find ("start");
-						startasxx.transform.localScale = new Vector3 (0, 0, 0);
+						GameObject resume2 = GameObject.Find ("resume2");
+						resume2.transform.localScale = new Vector3 (1, 1, 1);
+						GameObject startas = GameObject.Find ("start");
+						startas.transform.localScale = new Vector3 (0, 0, 0);
 
 						GameObject exit = GameObject.Find ("exit");
 						exit.transform.localScale = new Vector3 (0, 0, 0);
-					GameObject muzikosobj2 = GameObject.Find ("music");
+					GameObject muzikosobj = GameObject.Find ("music");
 					off.transform.localScale = new Vector3 (1, 1, 1);
 					on.transform.localScale = new Vector3 (1, 1, 1);
-					muzikosobj2.GetComponent<SpriteRenderer> ().enabled = true;
-					muzikosobj2.transform.localScale = new Vector3 (1, 1, 1);
+					muzikosobj.GetComponent<SpriteRenderer> ().enabled = true;
+					muzikosobj.transform.localScale = new Vector3 (1, 1, 1);
 				
 					GameObject soundobj = GameObject.Find ("sound");
 					soundobj.transform.localScale = new Vector3 (1, 1, 1);
@@ -1420,10 +1420,10 @@ public class cameraFollow : MonoBehaviour
 						GameObject fiksuotaspostas = GameObject.Find ("table");
 						fiksuotaspostas.GetComponent<SpriteRenderer> ().enabled = false;
 						GameObject tekstas = GameObject.Find ("tekstasx");
-						GameObject likoansk = GameObject.Find ("vyksta");
+						GameObject vyksta = GameObject.Find ("vyksta");
 						GameObject highscore = GameObject.Find ("highscore");
 						tekstas.guiText.enabled = false;
-						likoansk.guiText.enabled = false;
+						vyksta.guiText.enabled = false;
 						highscore.guiText.enabled = false;
 
 				}
@@ -2083,10 +2083,10 @@ public class cameraFollow : MonoBehaviour
 			if (nusipirko10 == 1) {
 				if (trail2.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 1;
-					GameObject ugnis = GameObject.Find ("skinas1");
+					GameObject skinas1 = GameObject.Find ("skinas1");
 					// Selecting this skin collapses skinas1. Showing the chosen skin on the player
 					// is left to the resume handler, which reads pasirinktas2.
-					ugnis.transform.localScale = new Vector3 (0, 0, 0);
+					skinas1.transform.localScale = new Vector3 (0, 0, 0);
 					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 					
 					if (pasirinktas2 == 1) {
