@@ -205,31 +205,31 @@ public class cameraFollow : MonoBehaviour
 		GameObject trail = GameObject.Find ("trail");
 		trail.transform.localScale = new Vector3 (0, 0, 0);
 		GameObject trail1 = GameObject.Find ("trail1");
-		GameObject trail2 = GameObject.Find ("trail3");
-		GameObject trail3 = GameObject.Find ("trail4");
-		GameObject trail4 = GameObject.Find ("trail5");
-		GameObject trail5 = GameObject.Find ("trail6");
-		GameObject trail6 = GameObject.Find ("trail7");
-		GameObject trai77 = GameObject.Find ("trail8");
-		GameObject trail8 = GameObject.Find ("trail9");
-		trai77.transform.localScale = new Vector3 (0, 0, 0);
+		GameObject trail3 = GameObject.Find ("trail3");
+		GameObject trail4 = GameObject.Find ("trail4");
+		GameObject trail5 = GameObject.Find ("trail5");
+		GameObject trail6 = GameObject.Find ("trail6");
+		GameObject trail7 = GameObject.Find ("trail7");
+		GameObject trail8 = GameObject.Find ("trail8");
+		GameObject trail9 = GameObject.Find ("trail9");
 		trail8.transform.localScale = new Vector3 (0, 0, 0);
+		trail9.transform.localScale = new Vector3 (0, 0, 0);
 		GameObject credits = GameObject.Find ("credits");
 		// credits uses scale 1.5 on the main menu. The resume2 handler restores this same value.
 		credits.transform.localScale = new Vector3 (1.5f, 1.5f, 1.5f);
-		trail3.transform.localScale = new Vector3 (0, 0, 0);
-		trail1.transform.localScale = new Vector3 (0, 0, 0);
-		trail2.transform.localScale = new Vector3 (0, 0, 0);
 		trail4.transform.localScale = new Vector3 (0, 0, 0);
+		trail1.transform.localScale = new Vector3 (0, 0, 0);
+		trail3.transform.localScale = new Vector3 (0, 0, 0);
 		trail5.transform.localScale = new Vector3 (0, 0, 0);
 		trail6.transform.localScale = new Vector3 (0, 0, 0);
+		trail7.transform.localScale = new Vector3 (0, 0, 0);
 
 		shopas.GetComponent<SpriteRenderer> ().enabled = false;
 		varnele.GetComponent<SpriteRenderer> ().enabled = false;
 		trail.GetComponent<SpriteRenderer> ().enabled = false;
 		trail1.GetComponent<SpriteRenderer> ().enabled = false;
-		trail2.GetComponent<SpriteRenderer> ().enabled = false;
 		trail3.GetComponent<SpriteRenderer> ().enabled = false;
+		trail4.GetComponent<SpriteRenderer> ().enabled = false;
 		playeris.rigidbody2D.isKinematic = true;
 		GameObject tutorial = GameObject.Find ("tutorial");
 		tutorial.GetComponent<SpriteRenderer> ().enabled = false;
@@ -930,27 +930,27 @@ public class cameraFollow : MonoBehaviour
 							// Every shop item and arrow is collapsed on resume. Otherwise they
 							// would stay clickable over the running game, because the buy and
 							// select checks below do not test the pause state.
-							GameObject zombypiratex = GameObject.Find ("zombypirate");
-							GameObject blackeyex = GameObject.Find ("blackeye");
-							GameObject zombyx = GameObject.Find ("zomby");
-							GameObject glassesxs = GameObject.Find ("glassesvisas");
-							GameObject kepurxx = GameObject.Find ("unicormvisas");
-							GameObject merginidfi = GameObject.Find ("vikingvisas");
-							GameObject mk5 = GameObject.Find ("zombissusmegenimvisas");
-							GameObject untod = GameObject.Find ("bandita");
-							untod.transform.localScale = new Vector3 (0, 0, 0);
-							mk5.transform.localScale = new Vector3 (0, 0, 0);
-							merginidfi.transform.localScale = new Vector3 (0, 0, 0);
-							kepurxx.transform.localScale = new Vector3 (0, 0, 0);
-							glassesxs.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject kepurevisas2 = GameObject.Find ("kepurevisas");
+							GameObject zombypirate = GameObject.Find ("zombypirate");
+							GameObject blackeye = GameObject.Find ("blackeye");
+							GameObject zomby = GameObject.Find ("zomby");
+							GameObject glassesvisas = GameObject.Find ("glassesvisas");
+							GameObject unicormvisas = GameObject.Find ("unicormvisas");
+							GameObject vikingvisas = GameObject.Find ("vikingvisas");
+							GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+							GameObject bandita = GameObject.Find ("bandita");
+							bandita.transform.localScale = new Vector3 (0, 0, 0);
+							zombissusmegenimvisas.transform.localScale = new Vector3 (0, 0, 0);
+							vikingvisas.transform.localScale = new Vector3 (0, 0, 0);
+							unicormvisas.transform.localScale = new Vector3 (0, 0, 0);
+							glassesvisas.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject kepurevisas = GameObject.Find ("kepurevisas");
 					
-							kepurevisas2.transform.localScale = new Vector3 (0, 0, 0);
-							zombyx.transform.localScale = new Vector3 (0, 0, 0);
+							kepurevisas.transform.localScale = new Vector3 (0, 0, 0);
+							zomby.transform.localScale = new Vector3 (0, 0, 0);
 					
-							zombypiratex.transform.localScale = new Vector3 (0, 0, 0);
+							zombypirate.transform.localScale = new Vector3 (0, 0, 0);
 					
-							blackeyex.transform.localScale = new Vector3 (0, 0, 0);
+							blackeye.transform.localScale = new Vector3 (0, 0, 0);
 							GameObject menudesine = GameObject.Find ("menudesine");
 							menudesine.transform.localScale = new Vector3 (0, 0, 0);
 							GameObject menukaire = GameObject.Find ("menukaire");
@@ -1075,32 +1075,32 @@ public class cameraFollow : MonoBehaviour
 							// alive, so the next pause finds the fresh copy by name.
 							Destroy (resumeas);
 
-							GameObject trail7 = GameObject.Find ("trail8");
-							GameObject trail8 = GameObject.Find ("trail9");
-							trail7.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trail8 = GameObject.Find ("trail8");
+							GameObject trail9 = GameObject.Find ("trail9");
 							trail8.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject trail3 = GameObject.Find ("trail4");
-							trail3.transform.localScale = new Vector3 (0, 0, 0);
+							trail9.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trail4 = GameObject.Find ("trail4");
+							trail4.transform.localScale = new Vector3 (0, 0, 0);
 
 							GameObject trail = GameObject.Find ("trail");
 							trail.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject trail1 = GameObject.Find ("trail3");
+							GameObject trail3 = GameObject.Find ("trail3");
+							trail3.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trail1 = GameObject.Find ("trail1");
 							trail1.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject trai6 = GameObject.Find ("trail1");
-							trai6.transform.localScale = new Vector3 (0, 0, 0);
 
-							GameObject trail4 = GameObject.Find ("trail5");
-							trail4.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject trai5 = GameObject.Find ("trail6");
-							trai5.transform.localScale = new Vector3 (0, 0, 0);
-							GameObject trai7 = GameObject.Find ("trail7");
-							trai7.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trail5 = GameObject.Find ("trail5");
+							trail5.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trail6 = GameObject.Find ("trail6");
+							trail6.transform.localScale = new Vector3 (0, 0, 0);
+							GameObject trail7 = GameObject.Find ("trail7");
+							trail7.transform.localScale = new Vector3 (0, 0, 0);
 
 							GameObject varnele = GameObject.Find ("varnele");
 							playeris.GetComponent<TrailRenderer> ().enabled = true;
 							varnele.GetComponent<SpriteRenderer> ().enabled = false;
+							trail3.GetComponent<SpriteRenderer> ().enabled = false;
 							trail1.GetComponent<SpriteRenderer> ().enabled = false;
-							trai6.GetComponent<SpriteRenderer> ().enabled = false;
 							trail.GetComponent<SpriteRenderer> ().enabled = false;
 							highscore.guiText.enabled = false;
 
@@ -1138,15 +1138,15 @@ public class cameraFollow : MonoBehaviour
 						GameObject kaina2 = GameObject.Find ("kaina2");
 						GameObject kaina3 = GameObject.Find ("kaina3");
 						GameObject kaina = GameObject.Find ("kaina");
-						GameObject t1 = GameObject.Find ("trail");
-						GameObject t2 = GameObject.Find ("trail1");
-						GameObject t3 = GameObject.Find ("trail3");
-						GameObject t4 = GameObject.Find ("trail4");
-						GameObject t5 = GameObject.Find ("trail5");
-						GameObject t6 = GameObject.Find ("trail6");
-						GameObject t7 = GameObject.Find ("trail7");
-						GameObject t8 = GameObject.Find ("trail8");
-						GameObject t9 = GameObject.Find ("trail9");
+						GameObject trail = GameObject.Find ("trail");
+						GameObject trail1 = GameObject.Find ("trail1");
+						GameObject trail3 = GameObject.Find ("trail3");
+						GameObject trail4 = GameObject.Find ("trail4");
+						GameObject trail5 = GameObject.Find ("trail5");
+						GameObject trail6 = GameObject.Find ("trail6");
+						GameObject trail7 = GameObject.Find ("trail7");
+						GameObject trail8 = GameObject.Find ("trail8");
+						GameObject trail9 = GameObject.Find ("trail9");
 						GameObject menudesine = GameObject.Find ("menudesine");
 						GameObject menukaire = GameObject.Find ("menukaire");
 						//shopo atidarymas, pasirodo trailai desineje
@@ -1181,19 +1181,19 @@ public class cameraFollow : MonoBehaviour
 							
 							shopo.GetComponent<SpriteRenderer> ().enabled = false;
 
-							t8.transform.localScale = new Vector3 (1, 1, 1);
-							t7.transform.localScale = new Vector3 (1, 1, 1);
-							t6.transform.localScale = new Vector3 (1, 1, 1);
-							t5.transform.localScale = new Vector3 (1, 1, 1);
-							t4.transform.localScale = new Vector3 (1, 1, 1);
-							t1.transform.localScale = new Vector3 (1, 1, 1);
-							t3.transform.localScale = new Vector3 (1, 1, 1);
-							t2.transform.localScale = new Vector3 (1, 1, 1);
-							t9.transform.localScale = new Vector3 (1, 1, 1);
-							t4.GetComponent<SpriteRenderer> ().enabled = true;
-							t3.GetComponent<SpriteRenderer> ().enabled = true;
-							t2.GetComponent<SpriteRenderer> ().enabled = true;
-							t1.GetComponent<SpriteRenderer> ().enabled = true;
+							trail8.transform.localScale = new Vector3 (1, 1, 1);
+							trail7.transform.localScale = new Vector3 (1, 1, 1);
+							trail6.transform.localScale = new Vector3 (1, 1, 1);
+							trail5.transform.localScale = new Vector3 (1, 1, 1);
+							trail4.transform.localScale = new Vector3 (1, 1, 1);
+							trail.transform.localScale = new Vector3 (1, 1, 1);
+							trail3.transform.localScale = new Vector3 (1, 1, 1);
+							trail1.transform.localScale = new Vector3 (1, 1, 1);
+							trail9.transform.localScale = new Vector3 (1, 1, 1);
+							trail4.GetComponent<SpriteRenderer> ().enabled = true;
+							trail3.GetComponent<SpriteRenderer> ().enabled = true;
+							trail1.GetComponent<SpriteRenderer> ().enabled = true;
+							trail.GetComponent<SpriteRenderer> ().enabled = true;
 							GameObject tekstas = GameObject.Find ("tekstasx");
 							GameObject vyksta = GameObject.Find ("vyksta");
 							GameObject highscore = GameObject.Find ("highscore");
@@ -1222,10 +1222,10 @@ public class cameraFollow : MonoBehaviour
 									GameObject glasses = GameObject.Find ("glassesvisas");
 									GameObject unicrom = GameObject.Find ("unicormvisas");
 									GameObject viking = GameObject.Find ("vikingvisas");
-									GameObject des = GameObject.Find ("zombissusmegenimvisas");
+									GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
 									GameObject banditis = GameObject.Find ("bandita");
 									banditis.transform.localScale = new Vector3 (1, 1, 1);
-									des.transform.localScale = new Vector3 (1, 1, 1);
+									zombissusmegenimvisas.transform.localScale = new Vector3 (1, 1, 1);
 									viking.transform.localScale = new Vector3 (1, 1, 1);
 									unicrom.transform.localScale = new Vector3 (1, 1, 1);
 									zomb.transform.localScale = new Vector3 (1, 1, 1);
@@ -1256,19 +1256,19 @@ public class cameraFollow : MonoBehaviour
 							kaina1.transform.localScale = new Vector3 (0, 0, 0);
 							kaina2.transform.localScale = new Vector3 (0, 0, 0);
 							kaina3.transform.localScale = new Vector3 (0, 0, 0);
-							t7.transform.localScale = new Vector3 (0, 0, 0);
-							t8.transform.localScale = new Vector3 (0, 0, 0);
-							t9.transform.localScale = new Vector3 (0, 0, 0);
-							t6.transform.localScale = new Vector3 (0, 0, 0);
-							t5.transform.localScale = new Vector3 (0, 0, 0);
-							t4.transform.localScale = new Vector3 (0, 0, 0);
-							t1.transform.localScale = new Vector3 (0, 0, 0);
-							t3.transform.localScale = new Vector3 (0, 0, 0);
-							t2.transform.localScale = new Vector3 (0, 0, 0);
-							t4.GetComponent<SpriteRenderer> ().enabled = false;
-							t3.GetComponent<SpriteRenderer> ().enabled = false;
-							t2.GetComponent<SpriteRenderer> ().enabled = false;
-							t1.GetComponent<SpriteRenderer> ().enabled = false;
+							trail7.transform.localScale = new Vector3 (0, 0, 0);
+							trail8.transform.localScale = new Vector3 (0, 0, 0);
+							trail9.transform.localScale = new Vector3 (0, 0, 0);
+							trail6.transform.localScale = new Vector3 (0, 0, 0);
+							trail5.transform.localScale = new Vector3 (0, 0, 0);
+							trail4.transform.localScale = new Vector3 (0, 0, 0);
+							trail.transform.localScale = new Vector3 (0, 0, 0);
+							trail3.transform.localScale = new Vector3 (0, 0, 0);
+							trail1.transform.localScale = new Vector3 (0, 0, 0);
+							trail4.GetComponent<SpriteRenderer> ().enabled = false;
+							trail3.GetComponent<SpriteRenderer> ().enabled = false;
+							trail1.GetComponent<SpriteRenderer> ().enabled = false;
+							trail.GetComponent<SpriteRenderer> ().enabled = false;
 							GameObject blackey = GameObject.Find ("blackeye");
 							GameObject zomb = GameObject.Find ("zomby");
 							GameObject pyrate = GameObject.Find ("zombypirate");
@@ -1277,7 +1277,7 @@ public class cameraFollow : MonoBehaviour
 							GameObject kepurevisas = GameObject.Find ("kepurevisas");
 							GameObject unicrom = GameObject.Find ("unicormvisas");
 							GameObject viking = GameObject.Find ("vikingvisas");
-							GameObject des = GameObject.Find ("zombissusmegenimvisas");
+							GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
 							GameObject banditis = GameObject.Find ("bandita");
 							menukaire.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 							menudesine.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
@@ -1292,7 +1292,7 @@ public class cameraFollow : MonoBehaviour
 									menulygis = 1;
 							
 								banditis.transform.localScale = new Vector3 (0, 0, 0);
-								des.transform.localScale = new Vector3 (0, 0, 0);
+								zombissusmegenimvisas.transform.localScale = new Vector3 (0, 0, 0);
 								glasses.transform.localScale = new Vector3 (0, 0, 0);
 								viking.transform.localScale = new Vector3 (0, 0, 0);
 								kepurevisas.transform.localScale = new Vector3 (0, 0, 0);
@@ -1308,19 +1308,19 @@ public class cameraFollow : MonoBehaviour
 								kaina14.transform.localScale = new Vector3 (0, 0, 0);
 								kaina15.transform.localScale = new Vector3 (0, 0, 0);
 								kaina16.transform.localScale = new Vector3 (0, 0, 0);
-								t9.transform.localScale = new Vector3 (1, 1, 1);
-								t8.transform.localScale = new Vector3 (1, 1, 1);
-								t7.transform.localScale = new Vector3 (1, 1, 1);
-								t6.transform.localScale = new Vector3 (1, 1, 1);
-								t5.transform.localScale = new Vector3 (1, 1, 1);
-								t4.transform.localScale = new Vector3 (1, 1, 1);
-								t3.transform.localScale = new Vector3 (1, 1, 1);
-								t2.transform.localScale = new Vector3 (1, 1, 1);
-								t1.transform.localScale = new Vector3 (1, 1, 1);
-								t4.GetComponent<SpriteRenderer> ().enabled = true;
-								t3.GetComponent<SpriteRenderer> ().enabled = true;
-								t2.GetComponent<SpriteRenderer> ().enabled = true;
-								t1.GetComponent<SpriteRenderer> ().enabled = true;
+								trail9.transform.localScale = new Vector3 (1, 1, 1);
+								trail8.transform.localScale = new Vector3 (1, 1, 1);
+								trail7.transform.localScale = new Vector3 (1, 1, 1);
+								trail6.transform.localScale = new Vector3 (1, 1, 1);
+								trail5.transform.localScale = new Vector3 (1, 1, 1);
+								trail4.transform.localScale = new Vector3 (1, 1, 1);
+								trail3.transform.localScale = new Vector3 (1, 1, 1);
+								trail1.transform.localScale = new Vector3 (1, 1, 1);
+								trail.transform.localScale = new Vector3 (1, 1, 1);
+								trail4.GetComponent<SpriteRenderer> ().enabled = true;
+								trail3.GetComponent<SpriteRenderer> ().enabled = true;
+								trail1.GetComponent<SpriteRenderer> ().enabled = true;
+								trail.GetComponent<SpriteRenderer> ().enabled = true;
 							}
 						}
 						}
@@ -1461,17 +1461,17 @@ public class cameraFollow : MonoBehaviour
 		}
 		//tikrina kuris nupirktas buvo paskutinis ir toki paveikslelio rezima palieka
 		if (nusipirko4 == 1 && Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail");
-			GameObject trail3 = GameObject.Find ("trail4");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail5");
-			GameObject trail4 = GameObject.Find ("trail6");
-			GameObject trai6 = GameObject.Find ("trail7");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail4 = GameObject.Find ("trail4");
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			//jei mygtukas nupirktas jau paspaudus pasibalinu ant buttono baltas paliekamas..
-			if (trail1.gameObject.renderer.bounds.Contains (mouse)) {
+			if (trail.gameObject.renderer.bounds.Contains (mouse)) {
 				pasirinktas = 1;
 				// pasirinktasis stores the chosen trail. The material switch block near the top of
 				// Update reads it every frame, so the trail look follows this value on the next
@@ -1479,24 +1479,24 @@ public class cameraFollow : MonoBehaviour
 				PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 
 				if (pasirinktas == 1) {
-						GameObject trail3ss = GameObject.Find ("trail3");
+						GameObject trail3 = GameObject.Find ("trail3");
 						trailas.color = new Color (255, 0, 0);
-					GameObject trai44 = GameObject.Find ("trail8");
-					GameObject trai43 = GameObject.Find ("trail9");
-					trai44.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-					trai43.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					GameObject trail8 = GameObject.Find ("trail8");
+					GameObject trail9 = GameObject.Find ("trail9");
+					trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail3ss.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
 						// The check mark sits 5 units to the right of the chosen thumbnail; some
 						// later thumbnails use 6. Moving thumbnails in the scene moves the mark
 						// with them.
-						varnele.transform.position = new Vector3 (trail1.transform.position.x + 5, trail1.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (trail.transform.position.x + 5, trail.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 				}
 
@@ -1504,31 +1504,31 @@ public class cameraFollow : MonoBehaviour
 		}
 		//jei nupirko, ant jo paspaudimo..
 		if (Input.GetMouseButtonDown (0) && nusipirko4 == 0) {
-			GameObject trailasx = GameObject.Find ("trail");
+			GameObject trail = GameObject.Find ("trail");
 			//forward baltas
-			trailasx.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 	
 			if (galima == true) {
 				// kaina to kaina8 are the trail price labels, matched to thumbnails trail, trail1
 				// and trail3 through trail9.
-				GameObject kaina5 = GameObject.Find ("kaina");
+				GameObject kaina = GameObject.Find ("kaina");
 				// The price label is shown on any click while the trail page is active and this
 				// trail is not bought, whether or not the thumbnail itself was hit.
-				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				kaina.transform.localScale = new Vector3 (1, 1, 1);
 				GameObject playeris = GameObject.Find ("Player");
 		
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				//kaina 5 blokai
-				if (trailasx.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
-						trailasx.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						// Saved right after each purchase so the spent diamonds survive a quit.
 						// The purchase flag is saved a few lines later under its own key.
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko4 = 1;
 						
-						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						kaina.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail1", nusipirko4);
 						
 					}
@@ -1537,38 +1537,38 @@ public class cameraFollow : MonoBehaviour
 		
 		//sekantisbutton
 		if (nusipirko3 == 1 && Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail4");
-			GameObject trail3 = GameObject.Find ("trail");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail3");
-			GameObject trail4 = GameObject.Find ("trail5");
-			GameObject trai6 = GameObject.Find ("trail6");
-			GameObject trai5 = GameObject.Find ("trail7");
-			GameObject trai7 = GameObject.Find ("trail8");
-			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject trail4 = GameObject.Find ("trail4");
+			GameObject trail = GameObject.Find ("trail");
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail3 = GameObject.Find ("trail3");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
+			GameObject trail8 = GameObject.Find ("trail8");
+			GameObject trail9 = GameObject.Find ("trail9"); 
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 
 			
-			if (trail5.gameObject.renderer.bounds.Contains (mouse)) {
+			if (trail1.gameObject.renderer.bounds.Contains (mouse)) {
 				pasirinktas = 2;
 				PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 				
 				if (pasirinktas == 2) {
 
 						trailas.color = new Color (0, 0, 255);
-					trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-					trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trail5.transform.position.x + 5, trail5.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (trail1.transform.position.x + 5, trail1.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 				}
 				
@@ -1576,23 +1576,23 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko3 == 0) {
-			GameObject trail = GameObject.Find ("trail1");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject trail1 = GameObject.Find ("trail1");
+			trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			
 			if (galima == true) {
-				GameObject kaina5 = GameObject.Find ("kaina1");
-				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject kaina1 = GameObject.Find ("kaina1");
+				kaina1.transform.localScale = new Vector3 (1, 1, 1);
 				GameObject playeris = GameObject.Find ("Player");
 				
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+				if (trail1.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko3 = 1;
-						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						kaina1.transform.localScale = new Vector3 (0, 0, 0);
 						
 						PlayerPrefs.SetInt ("nusipirkotrail2", nusipirko3);
 					}
@@ -1600,37 +1600,37 @@ public class cameraFollow : MonoBehaviour
 			}
 		//nebepaaiskinu toki apsakyma arba metoda
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail4 = GameObject.Find ("trail4");
 			GameObject trail = GameObject.Find ("trail");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail3");
-			GameObject trail3 = GameObject.Find ("trail5");
-			GameObject trai6 = GameObject.Find ("trail6");
-			GameObject trai5 = GameObject.Find ("trail7");
-			GameObject trai7 = GameObject.Find ("trail8");
-			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail3 = GameObject.Find ("trail3");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
+			GameObject trail8 = GameObject.Find ("trail8");
+			GameObject trail9 = GameObject.Find ("trail9"); 
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko2 == 1) {
-				if (trail2.gameObject.renderer.bounds.Contains (mouse)) {
+				if (trail3.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas = 3;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
 					if (pasirinktas == 3) {
 							GameObject varnele = GameObject.Find ("varnele");
 							trailas.color = new Color (0, 255, 0);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-							trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-							trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-							trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-							trail2.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 							trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-							trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail3.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 							trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-							varnele.transform.position = new Vector3 (trail2.transform.position.x + 5, trail2.transform.position.y, 0);
+							trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							varnele.transform.position = new Vector3 (trail3.transform.position.x + 5, trail3.transform.position.y, 0);
 							varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -1639,24 +1639,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail = GameObject.Find ("trail3");
+			GameObject trail3 = GameObject.Find ("trail3");
 			if (nusipirko2 == 0) {
-				trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+				trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 				
 				if (galima == true) {
-					GameObject kaina5 = GameObject.Find ("kaina2");
-					kaina5.transform.localScale = new Vector3 (1, 1, 1);
+					GameObject kaina2 = GameObject.Find ("kaina2");
+					kaina2.transform.localScale = new Vector3 (1, 1, 1);
 					GameObject playeris = GameObject.Find ("Player");
 					
 					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (trail3.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko2 = 1;
-						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						kaina2.transform.localScale = new Vector3 (0, 0, 0);
 						
 						PlayerPrefs.SetInt ("nusipirkotrail3", nusipirko2);
 						
@@ -1666,37 +1666,37 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail4 = GameObject.Find ("trail4");
 			GameObject trail = GameObject.Find ("trail");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail3");
-			GameObject trail3 = GameObject.Find ("trail5");
-			GameObject trai6 = GameObject.Find ("trail6");
-			GameObject trai5 = GameObject.Find ("trail7");
-			GameObject trai7 = GameObject.Find ("trail8");
-			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail3 = GameObject.Find ("trail3");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
+			GameObject trail8 = GameObject.Find ("trail8");
+			GameObject trail9 = GameObject.Find ("trail9"); 
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko == 1) {			
-				if (trail1.gameObject.renderer.bounds.Contains (mouse)) {
+				if (trail4.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas = 4;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
 					if (pasirinktas == 4) {
 
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trail1.transform.position.x + 5, trail1.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (trail4.transform.position.x + 5, trail4.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -1705,44 +1705,44 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko == 0) {
-			GameObject trail = GameObject.Find ("trail4");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject trail4 = GameObject.Find ("trail4");
+			trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			
 			if (galima == true) {
-				GameObject kaina5 = GameObject.Find ("kaina3");
-				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject kaina3 = GameObject.Find ("kaina3");
+				kaina3.transform.localScale = new Vector3 (1, 1, 1);
 				GameObject playeris = GameObject.Find ("Player");
 				
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+				if (trail4.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
 					playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 					PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 					nusipirko = 1;
-						kaina5.transform.localScale = new Vector3 (0, 0, 0);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						kaina3.transform.localScale = new Vector3 (0, 0, 0);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						PlayerPrefs.SetInt ("nusipirkotrail4", nusipirko);
 					}
 				}
 			}
 		//speedo trailo atsiskair
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail4 = GameObject.Find ("trail4");
 			GameObject trail = GameObject.Find ("trail");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail3");
-			GameObject trail3 = GameObject.Find ("trail5");
-			GameObject trai6 = GameObject.Find ("trail6");
-			GameObject trail4 = GameObject.Find ("trail7");
-			GameObject trai5 = GameObject.Find ("trail8");
-			GameObject trai7 = GameObject.Find ("trail9"); 
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail3 = GameObject.Find ("trail3");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
+			GameObject trail8 = GameObject.Find ("trail8");
+			GameObject trail9 = GameObject.Find ("trail9"); 
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko5 == 1) {
-				if (trail3.gameObject.renderer.bounds.Contains (mouse)) {
+				if (trail5.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas = 5;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
@@ -1753,17 +1753,17 @@ public class cameraFollow : MonoBehaviour
 						playeris.GetComponent<TrailRenderer> ().material = trailas;
 							trailas.color = new Color32 (255, 228, 0, 255);
 							playeris.GetComponent<TrailRenderer> ().material = trailas;
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trail3.transform.position.x + 5, trail3.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (trail5.transform.position.x + 5, trail5.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -1772,44 +1772,44 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko5 == 0) {
-			GameObject trail = GameObject.Find ("trail5");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject trail5 = GameObject.Find ("trail5");
+			trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			
 			if (galima == true) {
-				GameObject kaina5 = GameObject.Find ("kaina4");
-				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject kaina4 = GameObject.Find ("kaina4");
+				kaina4.transform.localScale = new Vector3 (1, 1, 1);
 				GameObject playeris = GameObject.Find ("Player");
 				
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+				if (trail5.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko5 = 1;
-						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						kaina4.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail5", nusipirko5);
 					}
 				}
 			}
 		//stabdzio atsiskair
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail4 = GameObject.Find ("trail4");
 			GameObject trail = GameObject.Find ("trail");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail3");
-			GameObject trail3 = GameObject.Find ("trail5");
-			GameObject trai6 = GameObject.Find ("trail6");
-			GameObject trai5 = GameObject.Find ("trail7");
-			GameObject trai7 = GameObject.Find ("trail8");
-			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail3 = GameObject.Find ("trail3");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
+			GameObject trail8 = GameObject.Find ("trail8");
+			GameObject trail9 = GameObject.Find ("trail9"); 
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko6 == 1) {
-				if (trai6.gameObject.renderer.bounds.Contains (mouse)) {
+				if (trail6.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas = 6;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 				
@@ -1819,17 +1819,17 @@ public class cameraFollow : MonoBehaviour
 						playeris.GetComponent<TrailRenderer> ().material = trailas;
 							trailas.color = new Color (255, 132, 0);
 							playeris.GetComponent<TrailRenderer> ().material = trailas;
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-							trai6.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+							trail6.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-							varnele.transform.position = new Vector3 (trai6.transform.position.x + 6, trai6.transform.position.y, 0);
+							varnele.transform.position = new Vector3 (trail6.transform.position.x + 6, trail6.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -1838,8 +1838,8 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko6 == 0) {
-			GameObject trail = GameObject.Find ("trail6");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject trail6 = GameObject.Find ("trail6");
+			trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			
 			if (galima == true) {
 				GameObject kaina5 = GameObject.Find ("kaina5");
@@ -1849,8 +1849,8 @@ public class cameraFollow : MonoBehaviour
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+				if (trail6.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko6 = 1;
@@ -1861,21 +1861,21 @@ public class cameraFollow : MonoBehaviour
 			}
 		//dagio
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail4 = GameObject.Find ("trail4");
 			GameObject trail = GameObject.Find ("trail");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail3");
-			GameObject trail3 = GameObject.Find ("trail5");
-			GameObject trai6 = GameObject.Find ("trail6");
-			GameObject trai5 = GameObject.Find ("trail7");
-			GameObject trai7 = GameObject.Find ("trail8");
-			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail3 = GameObject.Find ("trail3");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
+			GameObject trail8 = GameObject.Find ("trail8");
+			GameObject trail9 = GameObject.Find ("trail9"); 
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko7 == 1) {
-				if (trai5.gameObject.renderer.bounds.Contains (mouse)) {
+				if (trail7.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas = 7;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
@@ -1886,17 +1886,17 @@ public class cameraFollow : MonoBehaviour
 						playeris.GetComponent<TrailRenderer> ().material = trailas;
 							trailas.color = new Color32 (255, 84, 166, 255);
 							playeris.GetComponent<TrailRenderer> ().material = trailas;
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trai5.transform.position.x + 6, trai5.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (trail7.transform.position.x + 6, trail7.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -1905,44 +1905,44 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko7 == 0) {
-			GameObject trail = GameObject.Find ("trail7");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject trail7 = GameObject.Find ("trail7");
+			trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			
 			if (galima == true) {
-				GameObject kaina5 = GameObject.Find ("kaina6");
-				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject kaina6 = GameObject.Find ("kaina6");
+				kaina6.transform.localScale = new Vector3 (1, 1, 1);
 				GameObject playeris = GameObject.Find ("Player");
 				
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+				if (trail7.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko7 = 1;
-						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						kaina6.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail7", nusipirko7);
 					}
 				}
 			}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail4 = GameObject.Find ("trail4");
 			GameObject trail = GameObject.Find ("trail");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail3");
-			GameObject trail3 = GameObject.Find ("trail5");
-			GameObject trai6 = GameObject.Find ("trail6");
-			GameObject trai5 = GameObject.Find ("trail7");
-			GameObject trai7 = GameObject.Find ("trail8");
-			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail3 = GameObject.Find ("trail3");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
+			GameObject trail8 = GameObject.Find ("trail8");
+			GameObject trail9 = GameObject.Find ("trail9"); 
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko8 == 1) {
-				if (trai7.gameObject.renderer.bounds.Contains (mouse)) {
+				if (trail8.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas = 8;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
@@ -1951,21 +1951,21 @@ public class cameraFollow : MonoBehaviour
 						GameObject playeris = GameObject.Find ("Player");
 						playeris.GetComponent<TrailRenderer> ().material = ugnis;
 						
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trai7.transform.position.x + 6, trai7.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (trail8.transform.position.x + 6, trail8.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -1974,24 +1974,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko8 == 0) {
-			GameObject trail = GameObject.Find ("trail8");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject trail8 = GameObject.Find ("trail8");
+			trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			
 			if (galima == true) {
-				GameObject kaina5 = GameObject.Find ("kaina7");
-				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject kaina7 = GameObject.Find ("kaina7");
+				kaina7.transform.localScale = new Vector3 (1, 1, 1);
 				GameObject playeris = GameObject.Find ("Player");
 				
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+				if (trail8.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko8 = 1;
 						
-					kaina5.transform.localScale = new Vector3 (0, 0, 0);
+					kaina7.transform.localScale = new Vector3 (0, 0, 0);
 					PlayerPrefs.SetInt ("nusipirkotrail8", nusipirko8);
 						
 					}
@@ -1999,21 +1999,21 @@ public class cameraFollow : MonoBehaviour
 			}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("trail4");
+			GameObject trail4 = GameObject.Find ("trail4");
 			GameObject trail = GameObject.Find ("trail");
-			GameObject trail5 = GameObject.Find ("trail1");
-			GameObject trail2 = GameObject.Find ("trail3");
-			GameObject trail3 = GameObject.Find ("trail5");
-			GameObject trai6 = GameObject.Find ("trail6");
-			GameObject trai5 = GameObject.Find ("trail7");
-			GameObject trai7 = GameObject.Find ("trail8");
-			GameObject trai8 = GameObject.Find ("trail9"); 
+			GameObject trail1 = GameObject.Find ("trail1");
+			GameObject trail3 = GameObject.Find ("trail3");
+			GameObject trail5 = GameObject.Find ("trail5");
+			GameObject trail6 = GameObject.Find ("trail6");
+			GameObject trail7 = GameObject.Find ("trail7");
+			GameObject trail8 = GameObject.Find ("trail8");
+			GameObject trail9 = GameObject.Find ("trail9"); 
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko9 == 1) {
-				if (trai8.gameObject.renderer.bounds.Contains (mouse)) {
+				if (trail9.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas = 9;
 					PlayerPrefs.SetInt ("pasirinktasis", pasirinktas);
 					
@@ -2022,20 +2022,20 @@ public class cameraFollow : MonoBehaviour
 						
 						GameObject playeris = GameObject.Find ("Player");
 						playeris.GetComponent<TrailRenderer> ().material = trailus;
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail9.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail4.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail3.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trai8.transform.position.x + 6, trai8.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (trail9.transform.position.x + 6, trail9.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2044,44 +2044,44 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko9 == 0) {
-			GameObject trail = GameObject.Find ("trail9");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject trail9 = GameObject.Find ("trail9");
+			trail9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			
 			if (galima == true) {
-				GameObject kaina5 = GameObject.Find ("kaina8");
-				kaina5.transform.localScale = new Vector3 (1, 1, 1);
+				GameObject kaina8 = GameObject.Find ("kaina8");
+				kaina8.transform.localScale = new Vector3 (1, 1, 1);
 				GameObject playeris = GameObject.Find ("Player");
 				
 				GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 				Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 				
-				if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+				if (trail9.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 5) {
+						trail9.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 5;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko9 = 1;
-						kaina5.transform.localScale = new Vector3 (0, 0, 0);
+						kaina8.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail9", nusipirko9);
 					}
 				}
 			}
 		//skinai
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail5 = GameObject.Find ("bandita");
-			GameObject trail2 = GameObject.Find ("blackeye");
-			GameObject trai6 = GameObject.Find ("zomby");
-			GameObject trai5 = GameObject.Find ("kepurevisas");
-			GameObject trai7 = GameObject.Find ("glassesvisas");
-			GameObject trai8 = GameObject.Find ("vikingvisas");
-			GameObject trai9 = GameObject.Find ("unicormvisas");
-			GameObject n5 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject bandita = GameObject.Find ("bandita");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko10 == 1) {
-				if (trail2.gameObject.renderer.bounds.Contains (mouse)) {
+				if (blackeye.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 1;
 					GameObject skinas1 = GameObject.Find ("skinas1");
 					// Selecting this skin collapses skinas1. Showing the chosen skin on the player
@@ -2091,17 +2091,17 @@ public class cameraFollow : MonoBehaviour
 					
 					if (pasirinktas2 == 1) {
 						
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						n5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						zomby.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trail2.transform.position.x + 5, trail2.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (blackeye.transform.position.x + 5, blackeye.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2110,17 +2110,17 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko10 == 0) {
-			GameObject trail = GameObject.Find ("blackeye");
+			GameObject blackeye = GameObject.Find ("blackeye");
 			// kaina9 to kaina16 are the skin price labels, one per skin in the order blackeye,
 			// zombypirate, glassesvisas, kepurevisas, unicormvisas, vikingvisas,
 			// zombissusmegenimvisas and bandita.
-			GameObject trail1 = GameObject.Find ("kaina9");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject kaina9 = GameObject.Find ("kaina9");
+			blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			// Skins are bought only on page 2 of the shop (galima false and menulygis 2). The
 			// price label is shown there on any click until the item is bought.
 			if (galima == false) {
 				if (menulygis == 2) {
-					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					kaina9.transform.localScale = new Vector3 (1, 1, 1);
 					
 					GameObject playeris = GameObject.Find ("Player");
 					
@@ -2129,12 +2129,12 @@ public class cameraFollow : MonoBehaviour
 				
 					// The skin price is 10 diamonds. The same check-before-subtract order keeps
 					// the count from going negative.
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (blackeye.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko10 = 1;
-						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						kaina9.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail10", nusipirko10);
 						
 					}
@@ -2143,41 +2143,41 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail = GameObject.Find ("blackeye");
-			GameObject trail5 = GameObject.Find ("zomby");
-			GameObject trail2 = GameObject.Find ("kepurevisas");
-			GameObject trai6 = GameObject.Find ("glassesvisas");
-			GameObject trai5 = GameObject.Find ("vikingvisas");
-			GameObject trai7 = GameObject.Find ("unicormvisas");
-			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject n9 = GameObject.Find ("bandita");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+			GameObject bandita = GameObject.Find ("bandita");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko11 == 1) {
-				if (trail1.gameObject.renderer.bounds.Contains (mouse)) {
+				if (zombypirate.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 2;
-					GameObject n1 = GameObject.Find ("skinas2");
+					GameObject skinas2 = GameObject.Find ("skinas2");
 					// Collapses skinas2 while in the shop. The resume handler scales it back to 1
 					// when pasirinktas2 is 2.
-					n1.transform.localScale = new Vector3 (0, 0, 0);
+					skinas2.transform.localScale = new Vector3 (0, 0, 0);
 					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 					
 					if (pasirinktas2 == 2) {
 						
-						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zomby.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trail1.transform.position.x + 5, trail1.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (zombypirate.transform.position.x + 5, zombypirate.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2186,24 +2186,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko11 == 0) {
-			GameObject trail = GameObject.Find ("zombypirate");
-			GameObject trail1 = GameObject.Find ("kaina10");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject kaina10 = GameObject.Find ("kaina10");
+			zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			if (galima == false) {
 				if (menulygis == 2) {
-					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					kaina10.transform.localScale = new Vector3 (1, 1, 1);
 					
 					GameObject playeris = GameObject.Find ("Player");
 					
 					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (zombypirate.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko11 = 1;
-						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						kaina10.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail11", nusipirko11);
 						
 					}
@@ -2212,37 +2212,37 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail = GameObject.Find ("zomby");
-			GameObject trail5 = GameObject.Find ("blackeye");
-			GameObject trail2 = GameObject.Find ("kepurevisas");
-			GameObject trai6 = GameObject.Find ("glassesvisas");
-			GameObject trai5 = GameObject.Find ("vikingvisas");
-			GameObject trai7 = GameObject.Find ("unicormvisas");
-			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject n9 = GameObject.Find ("bandita");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+			GameObject bandita = GameObject.Find ("bandita");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			// The zomby skin is selectable without a purchase flag, so it works as the skin that
 			// is always available.
-			if (trail.gameObject.renderer.bounds.Contains (mouse)) {
+			if (zomby.gameObject.renderer.bounds.Contains (mouse)) {
 				pasirinktas2 = 3;
 				PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 				
 				if (pasirinktas2 == 3) {
 					
-					trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-					trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-					trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-					trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-					trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-					trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-					trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-					trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					zomby.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+					blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 					GameObject varnele = GameObject.Find ("varnele");
-					varnele.transform.position = new Vector3 (trail.transform.position.x + 5, trail.transform.position.y, 0);
+					varnele.transform.position = new Vector3 (zomby.transform.position.x + 5, zomby.transform.position.y, 0);
 					varnele.GetComponent<SpriteRenderer> ().enabled = true;
 				}
 				
@@ -2250,37 +2250,37 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail = GameObject.Find ("blackeye");
-			GameObject trail5 = GameObject.Find ("zomby");
-			GameObject trail2 = GameObject.Find ("kepurevisas");
-			GameObject trai6 = GameObject.Find ("glassesvisas");
-			GameObject trai5 = GameObject.Find ("vikingvisas");
-			GameObject trai7 = GameObject.Find ("unicormvisas");
-			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject n9 = GameObject.Find ("bandita");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+			GameObject bandita = GameObject.Find ("bandita");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko12 == 1) {
-				if (trai6.gameObject.renderer.bounds.Contains (mouse)) {
+				if (glassesvisas.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 4;
 					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 					
 					if (pasirinktas2 == 4) {
 						
-						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zomby.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trai6.transform.position.x + 5, trai6.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (glassesvisas.transform.position.x + 5, glassesvisas.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2289,24 +2289,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko12 == 0) {
-			GameObject trail = GameObject.Find ("glassesvisas");
-			GameObject trail1 = GameObject.Find ("kaina11");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject kaina11 = GameObject.Find ("kaina11");
+			glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			if (galima == false) {
 				if (menulygis == 2) {
-					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					kaina11.transform.localScale = new Vector3 (1, 1, 1);
 					
 					GameObject playeris = GameObject.Find ("Player");
 					
 					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (glassesvisas.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko12 = 1;
-						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						kaina11.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail12", nusipirko12);
 						
 					}
@@ -2315,37 +2315,37 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail = GameObject.Find ("blackeye");
-			GameObject trail5 = GameObject.Find ("zomby");
-			GameObject trail2 = GameObject.Find ("kepurevisas");
-			GameObject trai6 = GameObject.Find ("glassesvisas");
-			GameObject trai5 = GameObject.Find ("vikingvisas");
-			GameObject trai7 = GameObject.Find ("unicormvisas");
-			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject n9 = GameObject.Find ("bandita");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+			GameObject bandita = GameObject.Find ("bandita");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko13 == 1) {
-				if (trail2.gameObject.renderer.bounds.Contains (mouse)) {
+				if (kepurevisas.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 5;
 					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 					
 					if (pasirinktas2 == 5) {
 						
-						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zomby.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trail2.transform.position.x + 5, trail2.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (kepurevisas.transform.position.x + 5, kepurevisas.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2354,24 +2354,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko13 == 0) {
-			GameObject trail = GameObject.Find ("kepurevisas");
-			GameObject trail1 = GameObject.Find ("kaina12");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject kaina12 = GameObject.Find ("kaina12");
+			kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			if (galima == false) {
 				if (menulygis == 2) {
-					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					kaina12.transform.localScale = new Vector3 (1, 1, 1);
 					
 					GameObject playeris = GameObject.Find ("Player");
 					
 					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (kepurevisas.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko13 = 1;
-						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						kaina12.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail13", nusipirko13);
 						
 					}
@@ -2380,37 +2380,37 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail = GameObject.Find ("blackeye");
-			GameObject trail5 = GameObject.Find ("zomby");
-			GameObject trail2 = GameObject.Find ("kepurevisas");
-			GameObject trai6 = GameObject.Find ("glassesvisas");
-			GameObject trai5 = GameObject.Find ("vikingvisas");
-			GameObject trai7 = GameObject.Find ("unicormvisas");
-			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject n9 = GameObject.Find ("bandita");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+			GameObject bandita = GameObject.Find ("bandita");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko14 == 1) {
-				if (trai7.gameObject.renderer.bounds.Contains (mouse)) {
+				if (unicormvisas.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 6;
 					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 					
 					if (pasirinktas2 == 6) {
 						
-						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zomby.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trai7.transform.position.x + 5, trai7.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (unicormvisas.transform.position.x + 5, unicormvisas.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2419,24 +2419,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko14 == 0) {
-			GameObject trail = GameObject.Find ("unicormvisas");
-			GameObject trail1 = GameObject.Find ("kaina13");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject kaina13 = GameObject.Find ("kaina13");
+			unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			if (galima == false) {
 				if (menulygis == 2) {
-					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					kaina13.transform.localScale = new Vector3 (1, 1, 1);
 					
 					GameObject playeris = GameObject.Find ("Player");
 					
 					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (unicormvisas.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko14 = 1;
-						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						kaina13.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail14", nusipirko14);
 						
 					}
@@ -2445,37 +2445,37 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail = GameObject.Find ("blackeye");
-			GameObject trail5 = GameObject.Find ("zomby");
-			GameObject trail2 = GameObject.Find ("kepurevisas");
-			GameObject trai6 = GameObject.Find ("glassesvisas");
-			GameObject trai5 = GameObject.Find ("vikingvisas");
-			GameObject trai7 = GameObject.Find ("unicormvisas");
-			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject n9 = GameObject.Find ("bandita");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+			GameObject bandita = GameObject.Find ("bandita");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko15 == 1) {
-				if (trai5.gameObject.renderer.bounds.Contains (mouse)) {
+				if (vikingvisas.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 7;
 					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 					
 					if (pasirinktas2 == 7) {
 						
-						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zomby.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trai5.transform.position.x + 5, trai5.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (vikingvisas.transform.position.x + 5, vikingvisas.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2484,24 +2484,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko15 == 0) {
-			GameObject trail = GameObject.Find ("vikingvisas");
-			GameObject trail1 = GameObject.Find ("kaina14");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject kaina14 = GameObject.Find ("kaina14");
+			vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			if (galima == false) {
 				if (menulygis == 2) {
-					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					kaina14.transform.localScale = new Vector3 (1, 1, 1);
 					
 					GameObject playeris = GameObject.Find ("Player");
 					
 					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (vikingvisas.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko15 = 1;
-						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						kaina14.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail15", nusipirko15);
 					}
 				}
@@ -2509,37 +2509,37 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail = GameObject.Find ("blackeye");
-			GameObject trail5 = GameObject.Find ("zomby");
-			GameObject trail2 = GameObject.Find ("kepurevisas");
-			GameObject trai6 = GameObject.Find ("glassesvisas");
-			GameObject trai5 = GameObject.Find ("vikingvisas");
-			GameObject trai7 = GameObject.Find ("unicormvisas");
-			GameObject trai8 = GameObject.Find ("zombissusmegenimvisas");
-			GameObject n9 = GameObject.Find ("bandita");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+			GameObject bandita = GameObject.Find ("bandita");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko16 == 1) {
-				if (trai8.gameObject.renderer.bounds.Contains (mouse)) {
+				if (zombissusmegenimvisas.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 8;
 					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 					
 					if (pasirinktas2 == 8) {
 						
-						n9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zomby.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trai8.transform.position.x + 5, trai8.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (zombissusmegenimvisas.transform.position.x + 5, zombissusmegenimvisas.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2548,24 +2548,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko16 == 0) {
-			GameObject trail = GameObject.Find ("zombissusmegenimvisas");
-			GameObject trail1 = GameObject.Find ("kaina15");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
+			GameObject kaina15 = GameObject.Find ("kaina15");
+			zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			if (galima == false) {
 				if (menulygis == 2) {
-					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					kaina15.transform.localScale = new Vector3 (1, 1, 1);
 					
 					GameObject playeris = GameObject.Find ("Player");
 					
 					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (zombissusmegenimvisas.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko16 = 1;
-						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						kaina15.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail16", nusipirko16);
 					}
 				}
@@ -2573,38 +2573,38 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0)) {
-			GameObject trail1 = GameObject.Find ("zombypirate");
-			GameObject trail = GameObject.Find ("blackeye");
-			GameObject trail5 = GameObject.Find ("bandita");
-			GameObject trail2 = GameObject.Find ("zomby");
-			GameObject trai6 = GameObject.Find ("kepurevisas");
-			GameObject trai7 = GameObject.Find ("glassesvisas");
-			GameObject trai8 = GameObject.Find ("vikingvisas");
-			GameObject trai9 = GameObject.Find ("unicormvisas");
-			GameObject trai5 = GameObject.Find ("zombissusmegenimvisas");
+			GameObject zombypirate = GameObject.Find ("zombypirate");
+			GameObject blackeye = GameObject.Find ("blackeye");
+			GameObject bandita = GameObject.Find ("bandita");
+			GameObject zomby = GameObject.Find ("zomby");
+			GameObject kepurevisas = GameObject.Find ("kepurevisas");
+			GameObject glassesvisas = GameObject.Find ("glassesvisas");
+			GameObject vikingvisas = GameObject.Find ("vikingvisas");
+			GameObject unicormvisas = GameObject.Find ("unicormvisas");
+			GameObject zombissusmegenimvisas = GameObject.Find ("zombissusmegenimvisas");
 			GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 			Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 			mouse.z = 0;
 			
 			if (nusipirko17 == 1) {
-				if (trail5.gameObject.renderer.bounds.Contains (mouse)) {
+				if (bandita.gameObject.renderer.bounds.Contains (mouse)) {
 					pasirinktas2 = 9;
 					PlayerPrefs.SetInt ("pasirinktasis2", pasirinktas2);
 					
 					if (pasirinktas2 == 9) {
 						
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai5.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai7.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail5.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail2.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trail1.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai6.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai9.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
-						trai8.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombissusmegenimvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						glassesvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+						blackeye.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zomby.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						zombypirate.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						kepurevisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						unicormvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+						vikingvisas.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 						GameObject varnele = GameObject.Find ("varnele");
-						varnele.transform.position = new Vector3 (trail5.transform.position.x + 5, trail5.transform.position.y, 0);
+						varnele.transform.position = new Vector3 (bandita.transform.position.x + 5, bandita.transform.position.y, 0);
 						varnele.GetComponent<SpriteRenderer> ().enabled = true;
 					}
 					
@@ -2613,24 +2613,24 @@ public class cameraFollow : MonoBehaviour
 		}
 		
 		if (Input.GetMouseButtonDown (0) && nusipirko17 == 0) {
-			GameObject trail = GameObject.Find ("bandita");
-			GameObject trail1 = GameObject.Find ("kaina16");
-			trail.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
+			GameObject bandita = GameObject.Find ("bandita");
+			GameObject kaina16 = GameObject.Find ("kaina16");
+			bandita.GetComponent<SpriteRenderer> ().color = new Color32 (163, 163, 163, 120);
 			if (galima == false) {
 				if (menulygis == 2) {
-					trail1.transform.localScale = new Vector3 (1, 1, 1);
+					kaina16.transform.localScale = new Vector3 (1, 1, 1);
 					
 					GameObject playeris = GameObject.Find ("Player");
 					
 					GameObject kameraras = GameObject.FindGameObjectWithTag ("MainCamera");
 					Vector3 mouse = kameraras.GetComponent<cameras> ().Convert (Input.mousePosition);
 					
-					if (trail.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
-						trail.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
+					if (bandita.gameObject.renderer.bounds.Contains (mouse) && playeris.GetComponent<Player> ().deimantai >= 10) {
+						bandita.GetComponent<SpriteRenderer> ().color = new Color32 (255, 255, 255, 255);
 						playeris.GetComponent<Player> ().deimantai = playeris.GetComponent<Player> ().deimantai - 10;
 						PlayerPrefs.SetInt ("deimantuturi", playeris.GetComponent<Player> ().deimantai);
 						nusipirko17 = 1;
-						trail1.transform.localScale = new Vector3 (0, 0, 0);
+						kaina16.transform.localScale = new Vector3 (0, 0, 0);
 						PlayerPrefs.SetInt ("nusipirkotrail17", nusipirko17);
 						
 					}
