@@ -112,8 +112,8 @@ public class cameraFollow : MonoBehaviour
 		GameObject startas = GameObject.Find ("start");
 		startas.animation.Play ("juda");
 		//pradedant paslepiamas zaidejas
-		// The player stays disabled and kinematic (line 230) until palauk runs after start is
-		// pressed.
+		// The player stays disabled and kinematic (set at the end of Start) until palauk runs
+		// after start is pressed.
 		playeris.GetComponent<Player> ().enabled = false;
 		//paslepiamos kameros, kurios ateityje labai svarbios.
 		GameObject camera3 = GameObject.FindGameObjectWithTag ("camera3");
