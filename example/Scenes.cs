@@ -6,7 +6,7 @@ public static class Scenes
 {
 	static readonly string[] trails = { "trail", "trail1", "trail3", "trail4", "trail5", "trail6", "trail7", "trail8", "trail9" };
 	static readonly string[] skins = { "blackeye", "zombypirate", "zomby", "glassesvisas", "kepurevisas", "unicormvisas", "vikingvisas", "zombissusmegenimvisas", "bandita" };
-	static Transform hud;
+	static Transform parent;
 
 	/// <summary>Registers the builders as build indexes 0 and 1 and opens scene 0, as the game starts.</summary>
 	public static void Start ()
@@ -41,7 +41,7 @@ public static class Scenes
 		script.chili = Food ("chili", "Untagged", -5, 15);
 		script.deimantas = Food ("diamond", "Untagged", 20, -5);
 		// The skins ride on the player.
-		hud = player.transform;
+		parent = player.transform;
 		foreach (string skin in new[] { "skinas1", "skinas2", "skinas4", "skinas5", "skinas6", "skinas7", "skinas8", "skinas9" })
 			Sprite (skin, 0, 0, 1, 1).AddComponent<Animation> ();
 
@@ -70,7 +70,7 @@ public static class Scenes
 		new GameObject ("Particle System").AddComponent<ParticleSystem> ();
 
 		// HUD and menu sprites ride on the main camera, at world z 0 like the clicks.
-		hud = main.transform;
+		parent = main.transform;
 		Sprite ("fonas", 0, 0, 34, 25).AddComponent<Animation> ();
 		Sprite ("LanroroLogo", 0, 9, 6, 2);
 		Sprite ("blackas", -14, -11, 1, 1);
@@ -119,8 +119,8 @@ public static class Scenes
 	static GameObject Sprite (string name, float x, float y, float width, float height)
 	{
 		GameObject o = new GameObject (name);
-		o.transform.parent = hud;
-		o.transform.localPosition = new Vector3 (x, y, -hud.position.z);
+		o.transform.parent = parent;
+		o.transform.localPosition = new Vector3 (x, y, -parent.position.z);
 		o.transform.localScale = new Vector3 (width, height, 1);
 		o.AddComponent<SpriteRenderer> ();
 		return o;
